@@ -1,0 +1,16 @@
+using UnityEngine;
+
+/// <summary>
+/// Has no behaviour yet; both Unity callbacks are empty.
+/// </summary>
+public class researchmain : MonoBehaviour {
+	
+	void Start () {
+	
+	}
+	
+
+	void Update () {
+	
+	}
+}
