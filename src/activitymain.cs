@@ -449,6 +449,8 @@ public class activitymain : MonoBehaviour {
 		if (clubdata.goal2 == 1){goalcheck2.SetActive(true);}
 		if (clubdata.goal3 == 1){goalcheck3.SetActive(true);}
 		if (clubdata.goal4 == 1){goalcheck4.SetActive(true);}
+		// All four goals met ends the story: clubmaster opens the quest popup (10).
+		if (clubdata.goal1 == 1 && clubdata.goal2 == 1 && clubdata.goal3 == 1 && clubdata.goal4 == 1){clubmaster.popupcategory = 10; clubmaster.messagetrigger = 4;}
 		
 		
 		// LABEL TEXT IS IN ORDER FROM TOP TO BOTTOM IF THERE ARE ANY ADJUSTMENTS WHICH YOU WANT TO MAKE PLEASE CHECK THE TOP/BOTTOM GAPS

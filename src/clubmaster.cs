@@ -24,6 +24,7 @@ public class clubmaster : MonoBehaviour {
 	public  GameObject fansdebuff;
 	public  GameObject saveduitext;
 	public  GameObject storyevent;
+	public  GameObject teamoffer;
 	public  GameObject gamesummary;		
 	public  GameObject pregame;		
 	public  GameObject pretourgame1;
@@ -612,6 +613,30 @@ public class clubmaster : MonoBehaviour {
 				factorydelivery();
 			}
 		}
+		// A running club operation counts its days and ends once it has 27 (the days godmodebtn's
+		// shortcut 15 sets): the board meeting (3) and the analytics (8) with their done pop-ups,
+		// a listed player (14..18) with the offer for his slot (operation − 13). The done pop-ups
+		// and the offer clear the operation.
+		if (clubdata.curoperation > 0) {
+			clubdata.operationdays++;
+		}
+		if (clubdata.operationdays >= 27) {
+			if (clubdata.curoperation == 3) {
+				clubmaster.popupcategory = 23;
+				this.storyevent.SetActive(true);
+				this.newspop = 1;
+			}
+			if (clubdata.curoperation == 8) {
+				clubmaster.popupcategory = 29;
+				this.storyevent.SetActive(true);
+				this.newspop = 1;
+			}
+			if (clubdata.curoperation > 13 && clubdata.curoperation < 19) {
+				clubmaster.tempvalue1 = clubdata.curoperation - 13;
+				this.teamoffer.SetActive(true);
+				this.newspop = 1;
+			}
+		}
 		if (this.newspop == 0) {
 			this.activity.SetActive(true);
 		}
@@ -952,13 +977,19 @@ public class clubmaster : MonoBehaviour {
 			this.fansbuffeffects();
 		}
 		// On the fifth day of the week, after the first week, an empty document slot is filled
-		// with document 12.
+		// with document 12, the weekly bill. The bill pop-up (2) charges it and clears the
+		// document, so a bill held up by another pop-up opens again the next day.
 		if (clubdata.today == 5) {
 			if (clubdata.days > 7) {
 				if (clubdata.signdocument == 0) {
 					clubdata.signdocument = 12;
 				}
 			}
+		}
+		if (clubdata.signdocument == 12) {
+			clubmaster.popupcategory = 2;
+			this.storyevent.SetActive(true);
+			this.newspop = 1;
 		}
 		this.matchday();
 		// today counts 0..6 within a week. Past 6 it wraps and one week is added.
@@ -1785,6 +1816,10 @@ public class clubmaster : MonoBehaviour {
 			clubdata.compstatus = 8;
 			clubdata.compstatus = 8;
 			clubdata.ligatyp = 8;
+			// The league starts its new season.
+			clubmaster.popupcategory = 66;
+			this.storyevent.SetActive(true);
+			this.newspop = 1;
 		}
 	}
 	private void sponsorcupbonus() {
@@ -1933,10 +1968,9 @@ public class clubmaster : MonoBehaviour {
 				}
 			}
 		}
-		// The last step checks fans above 9999999 but reports 1000000. The fans cap in the header
-		// is 900000000.
+		// The fans cap in the header is 900000000.
 		if (clubdata.milestone == 10) {
-			if (clubdata.fans > 9999999) {
+			if (clubdata.fans > 999999) {
 				if (this.runmilestone == 0) {
 					this.milestonenr = 1000000;
 					this.runmilestone = 1;

@@ -404,6 +404,25 @@ public class storymaster : MonoBehaviour {
 	}
 
 	/// <summary>
+	/// NGUI sends OnClick when the popup is clicked, which closes it.
+	/// </summary>
+	void OnClick () {
+		gameObject.SetActive(false);
+	}
+
+	/// <summary>
+	/// Closing sets the category back to 0, the chapter news, so a popup opened without a category
+	/// shows the next chapter. A closed quest (10) asks clubmaster to open that news at once
+	/// (messagetrigger 4).
+	/// </summary>
+	void OnDisable () {
+		if (clubmaster.popupcategory == 10) {
+			clubmaster.messagetrigger = 4;
+		}
+		clubmaster.popupcategory = 0;
+	}
+
+	/// <summary>
 	/// Names a player who has neither training nor rest assigned. A slot counts as idle when it
 	/// holds a player (playertoon &gt; 0) and its playertrain value is 0.
 	/// </summary>
@@ -473,7 +492,7 @@ public class storymaster : MonoBehaviour {
 	/// written to the activity log.
 	/// </summary>
 	void weeklycosts () {
-		// Clears any pending document before the bill is shown.
+		// Clears document 12, the bill itself, before the bill is shown.
 		clubdata.signdocument = 0;
 
 		totalsalary = clubdata.playercost1 + clubdata.playercost2 + clubdata.playercost3 + clubdata.playercost4 + clubdata.playercost5;
@@ -1964,6 +1983,8 @@ public class storymaster : MonoBehaviour {
 			clubnames5 = clubdata.clubname;
 		}
 		if (curplace == 2 && curreplace == 6) {
+			replaceid2 = curplace;
+			replacespot2 = curreplace;
 			starplayer6name = clubdata.playername2;
 			starplayer6points = playervalue2;
 			clubnames6 = clubdata.clubname;
@@ -2559,7 +2580,7 @@ public class storymaster : MonoBehaviour {
 	/// <summary>
 	/// Shows the message for the current chapter and then advances the chapter. Each popup
 	/// therefore moves the story on by exactly one chapter. Some chapters also set popupcategory to
-	/// queue the next popup.
+	/// a category no handler has; closing the popup sets it back to 0.
 	/// </summary>
 	void earlygame () {
 		title = "...";

@@ -30,9 +30,9 @@ public class worldclubtoon : MonoBehaviour {
 		// Random.Range with ints excludes the upper bound, so faces run from 1 to 60, matching the
 		// table in loadplayertex.
 		playerface = Random.Range(1,61);
-		// When tempvalue1 is 1 and playertoon1 is above 0, the stored playerbody1 replaces the
-		// random face.
-		if(clubmaster.tempvalue1 == 1 && clubdata.playertoon1 > 0){playerface = clubdata.playerbody1;}
+		// When tempvalue1 is 1 and playertoon1 is above 0, the club's first player's face replaces
+		// the random face.
+		if(clubmaster.tempvalue1 == 1 && clubdata.playertoon1 > 0){playerface = clubdata.playertoon1;}
 		// Must run before the limb textures load below, since they depend on playerskin.
 		loadplayertex ();
 	    head.GetComponent<UITexture>().mainTexture = Resources.Load("toons/toon"+playerface+"/head"+playerface, typeof(Texture)) as Texture;

@@ -1,0 +1,168 @@
+// The host's part of Unity for this game: the builder of the match scene "fotbollsmatch", and the
+// club scene's match screens (pre-match, travel, summary).
+using System.Linq;
+using System.Reflection;
+using UnityEngine;
+
+public static partial class Scenes
+{
+	/// <summary>The match scene. The pitch runs from the own goal at x -640 to the opponent's goal at
+	/// x 640 and from y -270 to 490; the goal mouths span y -40 to 270 and the ball starts at (0, 110).
+	/// The players are made switched off: scoremaster switches on teamsize of each side.</summary>
+	public static void BuildMatch()
+	{
+		GameObject match = Off("matchscript"), ball = Body("ball", "ball", 0f, 110f, 30f, 30f);
+		ball.GetComponent<Rigidbody2D>().mass = 0.001f;
+		ball.GetComponent<Rigidbody2D>().drag = 0.5f;
+		float[] ys = { 165f, 320f, 0f, 260f, 40f }, xs = { 120f, 300f, 300f, 480f, 480f };
+		for (int i = 1; i <= 5; i++)
+		{
+			Body("player" + i, "FPlayer" + i, -xs[i - 1], ys[i - 1], 60f, 60f).GetComponent<BoxCollider2D>().offset = new Vector2(0f, -40f);
+			Body("enemy" + i, "FEnemy" + i, xs[i - 1], ys[i - 1], 60f, 60f).GetComponent<BoxCollider2D>().offset = new Vector2(0f, -40f);
+		}
+		Body("mygoal", "enemygoalarea", 640f, 115f, 40f, 300f);
+		Body("enemygoal", "mygoalarea", -640f, 115f, 40f, 300f);
+		Off("ballinnetmy").AddComponent<ballinnetturnoff>();
+		Off("ballinnetenemy").AddComponent<ballinnetturnoff>();
+		Off("scoreboard").AddComponent<standingstavla>();
+		match.AddComponent<scoremaster>();
+		ball.AddComponent<ballanim>();
+		ball.AddComponent<balltrigger>();
+		ball.AddComponent<backupgoalchecker>();
+		Engine.Find("mygoal").AddComponent<mygoaltrigger>();
+		Engine.Find("enemygoal").AddComponent<enemygoaltrigger>();
+		for (int i = 1; i <= 5; i++)
+		{
+			Player<playeranim, aggrotrigger>("player" + i, i);
+			Player<enemyanim, enemyaggrotrigger>("enemy" + i, i + 5);
+		}
+		Piece<walltriggerenemygoal>("netright", 690f, 115f, 40f, 320f, 0f);
+		Piece<walltriggermygoal>("netleft", -690f, 115f, 40f, 320f, 0f);
+		foreach (int side in new[] { 1, -1 })
+		{
+			Piece<upgoalposttrigger>("postup" + side, 640f * side, 280f, 60f, 20f, 10f);
+			Piece<downgoalposttrigger>("postdown" + side, 640f * side, -50f, 60f, 20f, 10f);
+		}
+		Piece<walltriggerright2>("wallright1", 650f, 395f, 40f, 210f, 15f);
+		Piece<walltriggerright2>("wallright2", 650f, -170f, 40f, 220f, 15f);
+		Piece<walltriggerleft2>("wallleft1", -650f, 395f, 40f, 210f, 15f);
+		Piece<walltriggerleft2>("wallleft2", -650f, -170f, 40f, 220f, 15f);
+		Piece<walltriggerup2>("wallup", 0f, 490f, 1400f, 40f, 15f);
+		Piece<walltriggerdown2>("walldown", 0f, -270f, 1400f, 40f, 15f);
+		Off("scoreuifix").AddComponent<scoreuifix>();
+		Off("zoominbtn").AddComponent<zoominbtn>();
+		foreach (GameObject go in Engine.sceneObjects.ToList())
+			foreach (Component c in go.GetComponents<MonoBehaviour>()) Link(c);
+		match.SetActive(true);
+		foreach (string name in new[] { "ball", "mygoal", "enemygoal", "netright", "netleft", "postup1", "postdown1", "postup-1", "postdown-1",
+			"wallright1", "wallright2", "wallleft1", "wallleft2", "wallup", "walldown", "scoreuifix", "zoominbtn" })
+			Engine.Find(name).SetActive(true);
+	}
+
+	/// <summary>The club scene's match screens: the pre-match screen (beforegame), its button to the
+	/// travel screen or the training game, the travel screen's button to the arena (gotoarenabtn) and
+	/// the summary (aftergame), with the pictures and bars these screens set.</summary>
+	public static void BuildMatchScreens()
+	{
+		foreach (string part in new[] { "outfit", "head", "eyes", "fronthair", "backhair", "frontleg", "backleg", "frontarm", "backarm" })
+			for (int i = 1; i <= 10; i++) new GameObject(part + i).AddComponent<UITexture>();
+		foreach (string name in new[] { "lagflag1", "lagflag2", "playerposico1", "playerposico2", "playerposico3", "playerposico4", "playerposico5" })
+			new GameObject(name).AddComponent<UITexture>();
+		for (int i = 1; i <= 5; i++) new GameObject("bar" + i).AddComponent<UISlider>();
+		GameObject pregame = Off("pregame"), travel = Off("travelscreen");
+		pregame.AddComponent<beforegame>();
+		Off("gamesummary").AddComponent<aftergame>();
+		new GameObject("gotoarenabtn").AddComponent<gotoarenabtn>();
+		Off("traininggame").AddComponent<gototraingame>();
+		gotogamebtn go = new GameObject("gotogamebtn").AddComponent<gotogamebtn>();
+		go.traveling = travel;
+		go.prematch = pregame;
+	}
+
+	/// <summary>A scene object, switched off, with a tag, a place, a body and a box of the given size.</summary>
+	static GameObject Body(string name, string tag, float x, float y, float w, float h)
+	{
+		GameObject go = Off(name);
+		go.tag = tag;
+		go.transform.localPosition = new Vector3(x, y, 0f);
+		go.AddComponent<Rigidbody2D>();
+		go.AddComponent<BoxCollider2D>().size = new Vector2(w, h);
+		return go;
+	}
+
+	/// <summary>A wall, post or net trigger: its script, its own collider of the type the script's
+	/// trigger field asks for, and the push it gives the ball.</summary>
+	static void Piece<T>(string name, float x, float y, float w, float h, float thrust) where T : Component, new()
+	{
+		GameObject go = Off(name);
+		go.transform.localPosition = new Vector3(x, y, 0f);
+		T script = go.AddComponent<T>();
+		var collider = (Collider2D)go.AddComponent(typeof(T).GetField("trigger").FieldType);
+		collider.size = new Vector2(w, h);
+		typeof(T).GetField("thrust")?.SetValue(script, thrust);
+	}
+
+	/// <summary>A player of either side: the animation script, its own body parts, the colliders it
+	/// switches, and a child object with the aggro trigger that follows it.</summary>
+	static void Player<TAnim, TAggro>(string name, int id) where TAnim : MonoBehaviour, new() where TAggro : MonoBehaviour, new()
+	{
+		GameObject body = Engine.Find(name), aggro = Off("aggro" + id);
+		TAnim anim = body.AddComponent<TAnim>();
+		foreach (FieldInfo f in typeof(TAnim).GetFields(BindingFlags.Public | BindingFlags.Instance))
+		{
+			object v = f.GetValue(anim);
+			if (f.FieldType == typeof(GameObject) && ((GameObject)v).GetComponents<Component>().Count() == 1)
+				f.SetValue(anim, new GameObject(f.Name + "_" + name).AddComponent<UITexture>().gameObject);
+			if (v is UIWidget w && w.name == f.Name) f.SetValue(anim, new GameObject(f.Name + "_" + name).AddComponent(f.FieldType));
+		}
+		Set(anim, "myplayerid", id);
+		Set(anim, id <= 5 ? "player" : "enemy", body);
+		Set(anim, "balltrigger1", Engine.Find("ball"));
+		Set(anim, "toon", body.GetComponent<BoxCollider2D>());
+		Set(anim, "toontrigger", body.AddComponent<BoxCollider2D>());
+		Set(anim, "bodytrigger", body.AddComponent<BoxCollider2D>());
+		Set(anim, "ballwallcollider", body.AddComponent<EdgeCollider2D>());
+		aggro.transform.localPosition = body.transform.localPosition;
+		aggro.AddComponent<BoxCollider2D>().size = new Vector2(400f, 400f);
+		TAggro trigger = aggro.AddComponent<TAggro>();
+		Set(trigger, id <= 5 ? "playerid" : "enemyid", id);
+		Set(trigger, id <= 5 ? "playerbody" : "enemybody", body);
+		body.AddComponent<children>().items = new[] { aggro };
+	}
+
+	static void Set(Component c, string field, object value) { c.GetType().GetField(field).SetValue(c, value); }
+
+	/// <summary>Wires what the scene would: fields of the game's own classes (playeraiN, enemyaiN,
+	/// ballai, mygoalai, enemygoalai, the players on scoremaster), the opponents' bodies player6-10
+	/// of the walls, controlbind (the matchscript object), a trigger's own collider and a net's own
+	/// object.</summary>
+	static void Link(Component c)
+	{
+		foreach (FieldInfo f in c.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
+		{
+			string digits = new string(f.Name.Reverse().TakeWhile(char.IsDigit).Reverse().ToArray());
+			int k = digits.Length > 0 ? int.Parse(digits) : 0;
+			object v = null;
+			if (f.FieldType == typeof(playeranim)) v = Engine.Find("player" + k).GetComponent<playeranim>();
+			if (f.FieldType == typeof(enemyanim)) v = Engine.Find("enemy" + k).GetComponent<enemyanim>();
+			if (f.FieldType == typeof(ballanim)) v = Engine.Find("ball").GetComponent<ballanim>();
+			if (f.FieldType == typeof(mygoaltrigger)) v = Engine.Find("mygoal").GetComponent<mygoaltrigger>();
+			if (f.FieldType == typeof(enemygoaltrigger)) v = Engine.Find("enemygoal").GetComponent<enemygoaltrigger>();
+			if (f.FieldType == typeof(Rigidbody2D) && f.Name.StartsWith("player") && k > 5) v = Engine.Find("enemy" + (k - 5)).GetComponent<Rigidbody2D>();
+			if (f.Name == "controlbind") v = Engine.Find("matchscript");
+			if (f.Name == "trigger") v = c.gameObject.GetComponent<Collider2D>();
+			if (f.Name == "net") v = c.gameObject;
+			if (v != null) f.SetValue(c, v);
+		}
+	}
+}
+
+/// <summary>The host's stand-in for Unity's object hierarchy, which the stand-in engine does not
+/// have: the child objects follow this object's place each frame and are switched on and off with it.</summary>
+public class children : MonoBehaviour
+{
+	public GameObject[] items;
+	void OnEnable() { foreach (GameObject item in items) item.SetActive(true); }
+	void OnDisable() { foreach (GameObject item in items) item.SetActive(false); }
+	void Update() { foreach (GameObject item in items) item.transform.localPosition = transform.localPosition; }
+}

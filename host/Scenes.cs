@@ -1,0 +1,68 @@
+// The host's part of Unity for this game: a builder for each scene the code loads, placing the
+// game's own classes on the objects the scripts name, as the scene files would.
+using UnityEngine;
+
+public static partial class Scenes
+{
+	public const string Club = "club";
+	/// <summary>What the loading scene's screen would ask: the slot and, for a new game, the club.</summary>
+	public static int slot = 1;
+	public static string clubname = "晨星足球俱乐部";
+	public static int clubflag = 1;
+
+	public static void Register()
+	{
+		Engine.RegisterScene(Club, BuildClub);
+		Engine.RegisterScene("loading", BuildLoading);
+		Engine.RegisterScene("fotbollsmatch", BuildMatch);
+	}
+
+	/// <summary>Unity's start: the first scene, as a first launch.</summary>
+	public static void Launch()
+	{
+		Register();
+		clubmaster.loadcontroler = 0;
+		Engine.LoadScene(Club);
+	}
+
+	/// <summary>An object switched off until the scene or a script switches it on.</summary>
+	public static GameObject Off(string name) { return new GameObject(name, false); }
+
+	/// <summary>The club scene. Its objects are made switched off, wired, then switched on in order.</summary>
+	public static void BuildClub()
+	{
+		GameObject world = Off("worldmaster"), players = Off("playermaster"), club = Off("clubscript");
+		Off("storyevent").AddComponent<storymaster>();
+		Off("activity").AddComponent<activitymain>();
+		Off("teamoffer").AddComponent<teamoffermain>();
+		Off("nextday").AddComponent<daybreak>();
+		Off("saveduitext").AddComponent<saveuimsg>();
+		Off("uimessage").AddComponent<infotext>();
+		BuildMatchScreens();
+		world.AddComponent<worlddata>().createworld = clubmaster.loadcontroler == 1;
+		players.AddComponent<starplayersdata>();
+		club.AddComponent<negotiatslider>();
+		club.AddComponent<clubmaster>();
+		world.SetActive(true);
+		players.SetActive(true);
+		club.SetActive(true);
+	}
+
+	/// <summary>The loading scene: continues the slot's save, or starts a new game on an empty slot,
+	/// turns autosave on and goes back to the club.</summary>
+	public static void BuildLoading()
+	{
+		FSOptions.LoadOptions();
+		saveslotinfo.savenumber = slot;
+		bool saved = slot == 3 ? SaveLoad3.Load3() : slot == 2 ? SaveLoad2.Load2() : SaveLoad.Load();
+		clubmaster.loadcontroler = saved ? 2 : 1;
+		if (!saved)
+		{
+			clubdata.clubname = clubname;
+			clubdata.arenaname = clubname + "球场";
+			clubdata.clubflag = clubflag;
+		}
+		saveslotinfo.autosavesetup = 0;
+		Application.LoadLevel(Club);
+	}
+}

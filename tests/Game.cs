@@ -1,0 +1,43 @@
+// Test helper: a fresh game for each test. Every static of the game and of the engine goes back to
+// its start value, saves go to a temp folder, and the random numbers are seeded.
+using System;
+using System.IO;
+using System.Reflection;
+using UnityEngine;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+public abstract class Game : IDisposable
+{
+	protected readonly string saves = Path.Combine(Path.GetTempPath(), "clubtests-" + Guid.NewGuid().ToString("N"));
+
+	protected Game()
+	{
+		foreach (Type type in typeof(clubdata).Assembly.GetTypes())
+			foreach (FieldInfo f in type.GetFields(BindingFlags.Public | BindingFlags.Static))
+				if (!f.IsLiteral && !f.IsInitOnly) f.SetValue(null, f.FieldType.IsValueType ? Activator.CreateInstance(f.FieldType) : null);
+		Engine.errors.Clear();
+		Time.timeScale = 1f;
+		UnityEngine.Random.seed = 7;
+		Directory.CreateDirectory(saves);
+		Environment.SetEnvironmentVariable("CLUB_DATA_PATH", saves);
+		Scenes.Register();
+		Engine.RegisterScene("empty", () => { });
+		Engine.LoadScene("empty");
+	}
+
+	public void Dispose()
+	{
+		Directory.Delete(saves, true);
+		Assert.Empty(Engine.errors);
+	}
+
+	/// <summary>A scene object carrying one of the game's classes, made as the scene would have it.</summary>
+	protected static T Place<T>(string name = null) where T : Component, new()
+	{
+		return Engine.Obtain(name ?? typeof(T).Name).AddComponent<T>();
+	}
+
+	protected static string Text(string label) { return Engine.Find(label).GetComponent<UILabel>().text; }
+}

@@ -1,0 +1,28 @@
+using UnityEngine;
+using Xunit;
+
+public class SlipTests : Game
+{
+	[Fact]
+	public void TheMillionFansMilestoneFiresAtAMillion()
+	{
+		Scenes.Launch();
+		Engine.Run(0.1f);
+		clubdata.milestone = 10;
+		clubdata.fans = 1000000;
+		Engine.Find("nextday").SetActive(true);
+		Engine.Run(7f);
+		Assert.Equal(11, clubdata.milestone);
+		Assert.Equal("1000000", clubmaster.tempstring1);
+	}
+
+	[Fact]
+	public void TheClubsFirstPlayerIsDrawnWithHisFace()
+	{
+		clubmaster.tempvalue1 = 1;
+		clubdata.playertoon1 = 7;
+		clubdata.playerbody1 = 15;
+		worldclubtoon toon = Place<worldclubtoon>();
+		Assert.Equal("toons/toon7/head7", toon.head.GetComponent<UITexture>().mainTexture.name);
+	}
+}
