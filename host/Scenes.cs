@@ -1,5 +1,6 @@
 // The host's part of Unity for this game: a builder for each scene the code loads, placing the
 // game's own classes on the objects the scripts name, as the scene files would.
+using System.Collections.Generic;
 using UnityEngine;
 
 public static partial class Scenes
@@ -28,6 +29,16 @@ public static partial class Scenes
 	/// <summary>An object switched off until the scene or a script switches it on.</summary>
 	public static GameObject Off(string name) { return new GameObject(name, false); }
 
+	static readonly List<GameObject> shown = new List<GameObject>();
+
+	/// <summary>An object that the scene shows from the start; it is switched on once all are wired.</summary>
+	public static GameObject On(string name)
+	{
+		GameObject go = Off(name);
+		shown.Add(go);
+		return go;
+	}
+
 	/// <summary>The club scene. Its objects are made switched off, wired, then switched on in order.</summary>
 	public static void BuildClub()
 	{
@@ -39,6 +50,10 @@ public static partial class Scenes
 		Off("saveduitext").AddComponent<saveuimsg>();
 		Off("uimessage").AddComponent<infotext>();
 		BuildMatchScreens();
+		BuildOffice();
+		BuildTeam();
+		BuildWorld();
+		BuildAmbience();
 		world.AddComponent<worlddata>().createworld = clubmaster.loadcontroler == 1;
 		players.AddComponent<starplayersdata>();
 		club.AddComponent<negotiatslider>();
@@ -46,6 +61,8 @@ public static partial class Scenes
 		world.SetActive(true);
 		players.SetActive(true);
 		club.SetActive(true);
+		foreach (GameObject go in shown) go.SetActive(true);
+		shown.Clear();
 	}
 
 	/// <summary>The loading scene: continues the slot's save, or starts a new game on an empty slot,

@@ -25,4 +25,19 @@ public class SlipTests : Game
 		worldclubtoon toon = Place<worldclubtoon>();
 		Assert.Equal("toons/toon7/head7", toon.head.GetComponent<UITexture>().mainTexture.name);
 	}
+
+	[Fact]
+	public void OwnPlayerTwoListedSixthIsPickedForTheNationalTeam()
+	{
+		Scenes.Launch();
+		Engine.Run(0.1f);
+		clubdata.playertoon1 = 1;
+		clubdata.playertoon2 = 2;
+		clubdata.playerkick1 = clubdata.playerspeed1 = clubdata.playersta1 = clubdata.playerbody1 = 20;
+		clubdata.playerkick2 = clubdata.playerspeed2 = clubdata.playersta2 = clubdata.playerbody2 = 18;
+		clubmaster.popupcategory = 97;
+		Engine.Find("storyevent").SetActive(true);
+		Assert.Equal(1, clubdata.playernational2);
+		Assert.Equal(200, clubdata.playerfame2);
+	}
 }

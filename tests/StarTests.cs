@@ -1,24 +1,145 @@
+using System.Linq;
 using UnityEngine;
 using Xunit;
-using Xunit.Abstractions;
 
 public class ContractTests : Game
 {
-	readonly ITestOutputHelper o;
-	public ContractTests(ITestOutputHelper o) { this.o = o; }
-	[Fact]
-	public void Probe()
+	static void Club()
 	{
 		Scenes.Launch();
 		Engine.Run(0.1f);
-		o.WriteLine($"doc {clubdata.signdocument} toons {clubdata.playertoon1},{clubdata.playertoon2},{clubdata.playertoon3} con {clubdata.playercon1},{clubdata.playercon2},{clubdata.playercon3} cost {clubdata.playercost1} credits {clubdata.credits} week {clubdata.week} today {clubdata.today} days {clubdata.days} story {clubdata.story}");
+	}
+
+	/// <summary>Opens the game menu, which rebuilds the buttons and raises a waiting contract.</summary>
+	static void Menu()
+	{
+		gctmenudown menu = Place<gctmenudown>();
+		menu.gamecontroler = Engine.Find("clubscript");
+		menu.gameObject.SendMessage("OnClick");
+		Engine.Step(0.02f);
+	}
+
+	/// <summary>Presses the document's send (1), raise (2) or lower (3) button.</summary>
+	static void Press(int dealnr)
+	{
+		negotiatebtn button = Place<negotiatebtn>("negotiatebtn" + dealnr);
+		button.dealnr = dealnr;
+		button.gameObject.SendMessage("OnClick");
+		Engine.Step(0.02f);
+	}
+
+	[Fact]
+	public void AContractRaisedByANewMonthIsSignedAtTheOfferedPay()
+	{
+		Club();
+		clubdata.playertoon1 = 1;
+		clubdata.playercost1 = 20;
+		clubdata.credits = 2000;
 		clubdata.week = 5;
-		Engine.Find("activity").SetActive(false);
-		Engine.Find("storyevent").SetActive(false);
-		GameObject screen = Engine.Find("nextday");
-		screen.SetActive(false);
-		screen.SetActive(true);
+		Engine.Find("nextday").SetActive(true);
 		Engine.Run(6.5f);
-		o.WriteLine($"doc {clubdata.signdocument} toons {clubdata.playertoon1},{clubdata.playertoon2},{clubdata.playertoon3} con {clubdata.playercon1},{clubdata.playercon2},{clubdata.playercon3} cost {clubdata.playercost1} credits {clubdata.credits} week {clubdata.week} popup {clubmaster.popupcategory} story {Engine.Find("storyevent").activeSelf}");
+		Assert.Equal(170, clubdata.playercost1);
+		Assert.Equal(11, clubdata.signdocument);
+		clubdata.signdocument = 0; // the month's own document 11 is closed by code outside this job
+		Menu();
+		Assert.Equal(1, clubdata.signdocument);
+		Press(2);
+		Assert.Equal("$187 / 周", Text("paylabel"));
+		Press(1);
+		Assert.Equal(187, clubdata.playercost1);
+		Assert.Equal(0, clubdata.playercon1);
+		Assert.Equal(0, clubdata.signdocument);
+		Assert.Equal(2, clubdata.activelog2);
+		Assert.Equal("合约已签署！", infotext.content);
+		Assert.True(Engine.Find("greenmsg").activeSelf);
+	}
+
+	[Fact]
+	public void AnOfferBelowTheDemandIsRefusedUnlessTheNegotiatorCoversIt()
+	{
+		Club();
+		clubdata.playertoon2 = 2;
+		clubdata.playercost2 = 100;
+		clubdata.playercon2 = 1;
+		Menu();
+		Press(3);
+		Press(1);
+		Assert.Equal(1, clubdata.playercon2);
+		Assert.Equal(2, clubdata.signdocument);
+		Assert.Equal(100, clubdata.playercost2);
+		Assert.Equal("球员拒绝了你的报价…", infotext.content);
+		Assert.True(Engine.Find("redmsg").activeSelf);
+		clubdata.staff7 = 1;
+		Press(1);
+		Assert.Equal(90, clubdata.playercost2);
+		Assert.Equal(0, clubdata.playercon2);
+	}
+}
+
+public class StarTests : Game
+{
+	static T Field<T>(object owner, string name) { return (T)owner.GetType().GetField(name).GetValue(owner); }
+
+	[Fact]
+	public void ARegionsTopPlayersListShowsEightStarsRankedByValue()
+	{
+		Scenes.Launch();
+		Engine.Run(0.1f);
+		topplayersbtn button = Place<topplayersbtn>();
+		button.regionnr = 2;
+		button.on = Scenes.Off("regionplayers");
+		button.on.AddComponent<regionplayerlist>();
+		button.gameObject.SendMessage("OnClick");
+		starplayersdata stars = Engine.Find("playermaster").GetComponent<starplayersdata>();
+		worlddata world = Engine.Find("worldmaster").GetComponent<worlddata>();
+		int[] ranked = new[] { 22, 23, 24, 25, 41, 27, 43, 37 }.OrderByDescending(t => Field<int>(stars, "teamstarvalue" + t)).ToArray();
+		for (int row = 1; row <= 8; row++)
+		{
+			int team = ranked[row - 1];
+			Assert.Equal(Field<string>(stars, "team" + team + "star"), Text("teamname" + row));
+			Assert.Equal(Field<string>(world, "team" + team + "name"), Text("clubname" + row));
+			Assert.Matches(@"^[\d.]+[kM]$", Text("skillvalue" + row));
+			Assert.Equal("flags/flag" + Field<int>(world, "team" + team + "flag"), Engine.Find("playerclub" + row).GetComponent<UITexture>().mainTexture.name);
+		}
+	}
+
+	[Fact]
+	public void RecruitingFillsTheChosenSlotWithANamedPlayer()
+	{
+		Scenes.Launch();
+		Engine.Run(0.1f);
+		openrecruitbtn open = Place<openrecruitbtn>();
+		open.recruitnr = 2;
+		open.on = Scenes.Off("recruitmaster");
+		recruitmain board = open.on.AddComponent<recruitmain>();
+		open.gameObject.SendMessage("OnClick");
+		recruitbtn sign = Place<recruitbtn>();
+		sign.recruitnr = 1;
+		sign.gameObject.SendMessage("OnClick");
+		Assert.NotEmpty(clubdata.playername2);
+		Assert.Equal(board.recruitname1, clubdata.playername2);
+		Assert.Equal(clubdata.playername2, Text("recruit1name"));
+		Assert.Equal(board.recruitface1, clubdata.playertoon2);
+		Assert.Equal(1, clubdata.playercon2);
+	}
+
+	[Fact]
+	public void BuyingTheFanClubNamesIt()
+	{
+		Scenes.Launch();
+		Engine.Run(0.1f);
+		clubhousenav nav = Scenes.Off("fanclubnav").AddComponent<clubhousenav>();
+		nav.treeid = 2;
+		nav.menuid = 5;
+		GameObject buy = Scenes.Off("buyfanclub");
+		buy.AddComponent<treeunlockbtn>().buttonparent = nav.gameObject;
+		buy.SetActive(true);
+		clubdata.clubpoints = 1;
+		buy.SendMessage("OnClick");
+		Assert.Equal(1, clubdata.fanclub);
+		Assert.Equal(0, clubdata.clubpoints);
+		Place<promotionmain>();
+		Assert.NotEmpty(clubdata.fanclubname);
+		Assert.Equal(clubdata.fanclubname + "(等级1)", Text("cfanclub"));
 	}
 }

@@ -68,6 +68,7 @@ namespace UnityEngine
 				if (!(c is Behaviour b) || !b.enabled) continue;
 				if (value) b.onEnabled(); else b.onDisabled();
 			}
+			if (!value) foreach (var m in components.OfType<MonoBehaviour>()) Engine.stopCoroutines(m, null);
 		}
 
 		/// <summary>Calls the named method on every script of this object, as NGUI does for OnClick
@@ -165,7 +166,7 @@ namespace UnityEngine
 		static readonly Dictionary<(Type, string, int), MethodInfo> methods = new Dictionary<(Type, string, int), MethodInfo>();
 
 		internal override void onEnabled() { Engine.enable(this); call("OnEnable"); }
-		internal override void onDisabled() { call("OnDisable"); Engine.stopCoroutines(this, null); }
+		internal override void onDisabled() { call("OnDisable"); }
 
 		/// <summary>Runs a script's message method by name if it has one, logging its errors as Unity
 		/// does.</summary>
