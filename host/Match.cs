@@ -8,7 +8,9 @@ public static partial class Scenes
 {
 	/// <summary>The match scene. The pitch runs from the own goal at x -640 to the opponent's goal at
 	/// x 640 and from y -270 to 490; the goal mouths span y -40 to 270 and the ball starts at (0, 110).
-	/// The players are made switched off: scoremaster switches on teamsize of each side.</summary>
+	/// The players are made switched off: scoremaster switches on teamsize of each side. The fire
+	/// effects of the shots follow the ball and switch themselves; the net-out strips, the faders at
+	/// the goals and along the front boards, the crowd and two cheering fans are on from the start.</summary>
 	public static void BuildMatch()
 	{
 		GameObject match = Off("matchscript"), ball = Body("ball", "ball", 0f, 110f, 30f, 30f);
@@ -25,10 +27,21 @@ public static partial class Scenes
 		Off("ballinnetmy").AddComponent<ballinnetturnoff>();
 		Off("ballinnetenemy").AddComponent<ballinnetturnoff>();
 		Off("scoreboard").AddComponent<standingstavla>();
+		GameObject[] fires = new GameObject[40];
+		for (int i = 1; i <= 20; i++)
+		{
+			fires[i - 1] = Off("myfireeffect" + i);
+			fires[i + 19] = Off("enemyfireeffect" + i);
+			fires[i - 1].AddComponent<BoxCollider2D>().size = fires[i + 19].AddComponent<BoxCollider2D>().size = new Vector2(200f, 200f);
+			fires[i - 1].AddComponent<ballfiretrigger>();
+			fires[i + 19].AddComponent<ballfiretrigger2>();
+		}
 		match.AddComponent<scoremaster>();
 		ball.AddComponent<ballanim>();
 		ball.AddComponent<balltrigger>();
 		ball.AddComponent<backupgoalchecker>();
+		ball.AddComponent<children>().items = fires;
+		ball.GetComponent<children>().carry = false;
 		Engine.Find("mygoal").AddComponent<mygoaltrigger>();
 		Engine.Find("enemygoal").AddComponent<enemygoaltrigger>();
 		for (int i = 1; i <= 5; i++)
@@ -49,13 +62,22 @@ public static partial class Scenes
 		Piece<walltriggerleft2>("wallleft2", -650f, -170f, 40f, 220f, 15f);
 		Piece<walltriggerup2>("wallup", 0f, 490f, 1400f, 40f, 15f);
 		Piece<walltriggerdown2>("walldown", 0f, -270f, 1400f, 40f, 15f);
+		Piece<turnoffmygoalnet>("netoutleft", -570f, 115f, 40f, 310f, 0f);
+		Piece<turnoffenemygoalnet>("netoutright", 570f, 115f, 40f, 310f, 0f);
+		Piece<goalfader>("goalfaderleft", -610f, 115f, 100f, 330f, 0f);
+		Piece<goalfader>("goalfaderright", 610f, 115f, 100f, 330f, 0f);
+		Piece<customfader>("customfader", 0f, -240f, 1300f, 40f, 0f);
+		Off("soundcrowd").AddComponent<soundcrowd>();
+		Figure<celebrationplayer>(Off("celebrationplayer1"), null);
+		Figure<celebrationplayer>(Off("celebrationplayer2"), null);
 		Off("scoreuifix").AddComponent<scoreuifix>();
 		Off("zoominbtn").AddComponent<zoominbtn>();
 		foreach (GameObject go in Engine.sceneObjects.ToList())
 			foreach (Component c in go.GetComponents<MonoBehaviour>()) Link(c);
 		match.SetActive(true);
 		foreach (string name in new[] { "ball", "mygoal", "enemygoal", "netright", "netleft", "postup1", "postdown1", "postup-1", "postdown-1",
-			"wallright1", "wallright2", "wallleft1", "wallleft2", "wallup", "walldown", "scoreuifix", "zoominbtn" })
+			"wallright1", "wallright2", "wallleft1", "wallleft2", "wallup", "walldown", "scoreuifix", "zoominbtn",
+			"netoutleft", "netoutright", "goalfaderleft", "goalfaderright", "customfader", "soundcrowd", "celebrationplayer1", "celebrationplayer2" })
 			Engine.Find(name).SetActive(true);
 	}
 
@@ -90,14 +112,14 @@ public static partial class Scenes
 		return go;
 	}
 
-	/// <summary>A wall, post or net trigger: its script, its own collider of the type the script's
-	/// trigger field asks for, and the push it gives the ball.</summary>
+	/// <summary>A wall, post, net or fader trigger: its script, its own collider of the type the
+	/// script's trigger field asks for (a box when it has none), and the push it gives the ball.</summary>
 	static void Piece<T>(string name, float x, float y, float w, float h, float thrust) where T : Component, new()
 	{
 		GameObject go = Off(name);
 		go.transform.localPosition = new Vector3(x, y, 0f);
 		T script = go.AddComponent<T>();
-		var collider = (Collider2D)go.AddComponent(typeof(T).GetField("trigger").FieldType);
+		var collider = (Collider2D)go.AddComponent(typeof(T).GetField("trigger")?.FieldType ?? typeof(BoxCollider2D));
 		collider.size = new Vector2(w, h);
 		typeof(T).GetField("thrust")?.SetValue(script, thrust);
 	}
@@ -111,7 +133,7 @@ public static partial class Scenes
 		foreach (FieldInfo f in typeof(TAnim).GetFields(BindingFlags.Public | BindingFlags.Instance))
 		{
 			object v = f.GetValue(anim);
-			if (f.FieldType == typeof(GameObject) && ((GameObject)v).GetComponents<Component>().Count() == 1)
+			if (f.FieldType == typeof(GameObject) && ((GameObject)v).GetComponents<Component>().All(x => x is Transform || x is UITexture))
 				f.SetValue(anim, new GameObject(f.Name + "_" + name).AddComponent<UITexture>().gameObject);
 			if (v is UIWidget w && w.name == f.Name) f.SetValue(anim, new GameObject(f.Name + "_" + name).AddComponent(f.FieldType));
 		}
@@ -135,7 +157,7 @@ public static partial class Scenes
 	/// <summary>Wires what the scene would: fields of the game's own classes (playeraiN, enemyaiN,
 	/// ballai, mygoalai, enemygoalai, the players on scoremaster), the opponents' bodies player6-10
 	/// of the walls, controlbind (the matchscript object), a trigger's own collider and a net's own
-	/// object.</summary>
+	/// object, a fire effect's own object, and the faders' body parts of player N (enemy N-5).</summary>
 	static void Link(Component c)
 	{
 		foreach (FieldInfo f in c.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
@@ -151,18 +173,25 @@ public static partial class Scenes
 			if (f.FieldType == typeof(Rigidbody2D) && f.Name.StartsWith("player") && k > 5) v = Engine.Find("enemy" + (k - 5)).GetComponent<Rigidbody2D>();
 			if (f.Name == "controlbind") v = Engine.Find("matchscript");
 			if (f.Name == "trigger") v = c.gameObject.GetComponent<Collider2D>();
-			if (f.Name == "net") v = c.gameObject;
+			if (f.Name == "net" || f.Name == "fire") v = c.gameObject;
+			if ((c is goalfader || c is customfader) && k > 0)
+			{
+				Component anim = k <= 5 ? Engine.Find("player" + k).GetComponent<playeranim>() : Engine.Find("enemy" + (k - 5)).GetComponent<enemyanim>();
+				v = anim.GetType().GetField(f.Name.Substring(0, f.Name.Length - digits.Length)).GetValue(anim);
+			}
 			if (v != null) f.SetValue(c, v);
 		}
 	}
 }
 
 /// <summary>The host's stand-in for Unity's object hierarchy, which the stand-in engine does not
-/// have: the child objects follow this object's place each frame and are switched on and off with it.</summary>
+/// have: the child objects follow this object's place each frame and, when carry is on, are switched
+/// on and off with it (the ball's fire effects switch themselves).</summary>
 public class children : MonoBehaviour
 {
 	public GameObject[] items;
-	void OnEnable() { foreach (GameObject item in items) item.SetActive(true); }
-	void OnDisable() { foreach (GameObject item in items) item.SetActive(false); }
+	public bool carry = true;
+	void OnEnable() { if (carry) foreach (GameObject item in items) item.SetActive(true); }
+	void OnDisable() { if (carry) foreach (GameObject item in items) item.SetActive(false); }
 	void Update() { foreach (GameObject item in items) item.transform.localPosition = transform.localPosition; }
 }

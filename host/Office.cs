@@ -13,8 +13,9 @@ public static partial class Scenes
 		GameObject menu = new GameObject("Menu");
 		menu.transform.localPosition = new Vector3(0f, -800f, 235f);
 		menu.transform.localScale = Vector3.zero;
-		On("Gamemenudown").AddComponent<gctmenudown>().gamecontroler = club;
-		Off("Gamemenuup").AddComponent<gctmenuup>();
+		GameObject down = On("Gamemenudown"), up = Off("Gamemenuup");
+		down.AddComponent<gctmenudown>().gamecontroler = club;
+		up.AddComponent<gctmenuup>();
 		Off("settingsmenu");
 		Off("greenmsg");
 		Off("redmsg");
@@ -22,6 +23,9 @@ public static partial class Scenes
 		// The save message rises and fades, then switches itself off for the next save.
 		saveuimsg saved = Engine.Find("saveduitext").GetComponent<saveuimsg>();
 		saved.thing = saved.gameObject;
+
+		// The contract documents 1-5: send the offer (1), raise (2) or lower (3) the pay.
+		for (int dealnr = 1; dealnr <= 3; dealnr++) On("negotiatebtn" + dealnr).AddComponent<negotiatebtn>().dealnr = dealnr;
 
 		// Document 13: the loan window with its three loans; clubmaster shows the third only in deep debt.
 		GameObject loans = Off("loanwindow");
@@ -32,9 +36,10 @@ public static partial class Scenes
 			loan.thiswindow = loans;
 		}
 
-		// The arena window: its buttons are named by arenamain and follow the window on and off.
+		// The arena window: its buttons are named by arenamain; the seat button, whose icons are set
+		// when it is shown, follows the window on and off.
 		GameObject arena = Off("arenawindow");
-		GameObject seats = On("seatbtn"), upgrade = On("upgradebtn"), buyout = On("buyoutbtn");
+		GameObject seats = Off("seatbtn"), upgrade = On("upgradebtn"), buyout = On("buyoutbtn");
 		seats.AddComponent<buyseatsbtn>().off = arena;
 		upgrade.AddComponent<expandarenabtn>().off = arena;
 		buyout.AddComponent<buyarenadealbtn>().thiswindow = arena;

@@ -1,9 +1,189 @@
 // The host's part of Unity for this game: the club scene's objects for the team: clubhouse talent trees, roster, recruiting, training, player profiles, coach, formation and tactics, transfer list.
+using System.Collections.Generic;
+using System.Reflection;
 using UnityEngine;
 
 public static partial class Scenes
 {
+	/// <summary>The team's windows, made switched off, with the buttons inside them. A window's
+	/// children (the host's stand-in for Unity's hierarchy) switch on and off with it, so their
+	/// OnEnable runs each time it opens.
+	/// Clubhouse (clubhousemain) and its four talent trees: clubtree (tree 1, facilities), boardtree
+	/// (tree 2), teamtree (tree 3) and managertree (tree 4); each talent a clubhousenav button
+	/// clubhousenav{tree}{talent} with its own buy button treeunlockbtn{tree}{talent} (the board and
+	/// the roster size are earned, not bought: they have none).
+	/// Roster: lineupscript (lineupmain), its slots player1..5 (playernavbtn) and recruitslot1..5
+	/// (openrecruitbtn), the release button kickplayerbtn; the recruiting board
+	/// (recruitmain) named recruitmaster, whose cards recruit1..5 sign the candidate (recruitbtn).
+	/// Training: the training ground training (newtrainmenu, trainingcamp) with, per player i, the
+	/// figures trainingidle{i}, trainingkick{i}, trainingspeed{i}, trainingstamina{i}, trainingrest{i},
+	/// traininglearn{i}, the menu trainmenu{i} with one assigntrainbtn per training (kick 1, speed 2,
+	/// stamina 3, body 4, rest 13, learning 20), per intensity (1-4) and per energy purchase (5-7),
+	/// the player's head clickplayerbtn{i} (headtoon) that opens the profile openprofile (practicemain,
+	/// showfamescore) and the close button closetrainingbtn.
+	/// Coach screen skillbox (skillparent, skillboxfaces) with its portrait skillboxbody; the team
+	/// toons (playertexes); the board tactics (tacticsmaster) with its figures tacticsplayer1..5, the
+	/// formation panel custommain and the tactics panel customtactics (customtacticfaces).
+	/// Transfer list skillboxmaster (sellplayermain) with the selectors sellplayerselect1..5, the
+	/// figure sellplayertoon, the fame sellplayerfame and the listing button confirmsellbtn (the coach
+	/// screen's portrait is pointed at its own screen skillbox); the offered player's figure
+	/// teamofferbody (setteamofferbody) in the offer window teamoffer.</summary>
 	static void BuildTeam()
 	{
+		// The windows that other scripts reach by name are made first, before any wiring makes blanks of them.
+		GameObject board = Off("recruitmaster"), roster = Off("lineupscript"), sale = Off("skillboxmaster");
+
+		// Clubhouse and talent trees.
+		Off("clubhouse").AddComponent<clubhousemain>();
+		GameObject[] trees = { Off("clubtree"), Off("boardtree"), Off("teamtree"), Off("managertree") };
+		trees[0].AddComponent<clubtree>();
+		trees[1].AddComponent<clubtree>();
+		trees[2].AddComponent<teamtree>();
+		trees[3].AddComponent<managertree>();
+		int[][] talents = { new[] { 1, 2, 3, 4, 5, 6, 7 }, new[] { 1, 2, 3, 4, 5, 6, 7 }, new[] { 1, 2, 3, 4, 5, 6, 7 }, new[] { 1, 2, 3, 4, 5 } };
+		for (int t = 1; t <= 4; t++)
+		{
+			var navs = new List<GameObject>();
+			var buys = new GameObject[8];
+			foreach (int m in talents[t - 1])
+			{
+				GameObject navobject = Off("clubhousenav" + t + m);
+				clubhousenav nav = navobject.AddComponent<clubhousenav>();
+				nav.treeid = t;
+				nav.menuid = m;
+				navs.Add(navobject);
+				if ((t == 2 || t == 3) && m == 1) continue;
+				buys[m] = Off("treeunlockbtn" + t + m);
+				nav.openbuybtn = buys[m];
+				treeunlockbtn buy = buys[m].AddComponent<treeunlockbtn>();
+				buy.buttonparent = navobject;
+				buy.thistree = trees[t - 1];
+			}
+			foreach (GameObject navobject in navs)
+				for (int m = 1; m <= 7; m++)
+					if (buys[m] != null) typeof(clubhousenav).GetField("cmenubuy" + m).SetValue(navobject.GetComponent<clubhousenav>(), buys[m]);
+			trees[t - 1].AddComponent<children>().items = navs.ToArray();
+		}
+
+		// Roster, release and recruiting.
+		for (int i = 1; i <= 5; i++)
+		{
+			recruitbtn sign = Off("recruit" + i).AddComponent<recruitbtn>();
+			sign.recruitnr = i;
+			sign.recruitmaster = board;
+			sign.roster = roster;
+			sign.thiswindow = board;
+			openrecruitbtn open = Off("recruitslot" + i).AddComponent<openrecruitbtn>();
+			open.recruitnr = i;
+			open.on = board;
+			open.off = roster;
+			Off("player" + i).AddComponent<playernavbtn>().menuid = i;
+		}
+		board.AddComponent<recruitmain>();
+		roster.AddComponent<lineupmain>();
+		kickplayerbtn kick = On("kickplayerbtn").AddComponent<kickplayerbtn>();
+		kick.on = kick.off = roster;
+		kick.off2 = Engine.Find("profilecard");
+
+		// Training ground, training menus and the player profile.
+		GameObject ground = Off("training"), profile = Off("openprofile");
+		foreach (string bar in new[] { "conbar", "matchbar" }) new GameObject(bar).AddComponent<UISlider>();
+		ground.AddComponent<newtrainmenu>();
+		ground.AddComponent<trainingcamp>();
+		profile.AddComponent<practicemain>();
+		profile.AddComponent<showfamescore>();
+		var heads = new List<GameObject>();
+		for (int i = 1; i <= 5; i++)
+		{
+			Dress(Off("trainingidle" + i).AddComponent<trainingidle>()).playernr = i;
+			Dress(Off("trainingkick" + i).AddComponent<trainingkick>()).playernr = i;
+			Dress(Off("trainingspeed" + i).AddComponent<trainingspeed>()).playernr = i;
+			Dress(Off("trainingstamina" + i).AddComponent<trainingstamina>()).playernr = i;
+			Dress(Off("trainingrest" + i).AddComponent<trainingrest>()).playernr = i;
+			Dress(Off("traininglearn" + i).AddComponent<traininglearn>()).playernr = i;
+			GameObject menu = Off("trainmenu" + i);
+			var figures = new Dictionary<int, string> { { 1, "trainingkick" }, { 2, "trainingspeed" }, { 3, "trainingstamina" }, { 4, "trainingidle" }, { 13, "trainingrest" }, { 20, "traininglearn" } };
+			var buttons = new List<GameObject>();
+			foreach (var training in figures) buttons.Add(TrainButton(menu, i, training.Key, 0, Engine.Find(training.Value + i)));
+			for (int intense = 1; intense <= 7; intense++) buttons.Add(TrainButton(menu, i, 0, intense, Engine.Find("trainingidle" + i)));
+			menu.AddComponent<children>().items = buttons.ToArray();
+			clickplayerbtn open = Off("clickplayerbtn" + i).AddComponent<clickplayerbtn>();
+			open.playerid = i;
+			open.openprofile = profile;
+			Dress(open.gameObject.AddComponent<headtoon>()).playernr = i;
+			heads.Add(open.gameObject);
+		}
+		ground.AddComponent<children>().items = heads.ToArray();
+		On("closetrainingbtn").AddComponent<closetrainingbtn>().closethis = ground;
+
+		// Coach screen, team toons, formation board and tactics panels.
+		GameObject coach = Off("skillbox");
+		coach.AddComponent<skillparent>();
+		coach.AddComponent<skillboxfaces>();
+		skillboxbody portrait = Dress(Off("skillboxbody").AddComponent<skillboxbody>());
+		portrait.skillboxmaster = coach;
+		coach.AddComponent<children>().items = new[] { portrait.gameObject };
+		Off("teamtoons").AddComponent<playertexes>();
+		tacticsmaster tactics = Off("tactics").AddComponent<tacticsmaster>();
+		(tactics.player1, tactics.player2, tactics.player3, tactics.player4, tactics.player5) =
+			(Off("tacticsplayer1"), Off("tacticsplayer2"), Off("tacticsplayer3"), Off("tacticsplayer4"), Off("tacticsplayer5"));
+		Off("custommain").AddComponent<custommain>();
+		GameObject panel = Off("customtactics");
+		panel.AddComponent<customtactics>();
+		panel.AddComponent<customtacticfaces>();
+
+		// Transfer list and the offer's figure.
+		sellplayermain list = sale.AddComponent<sellplayermain>();
+		GameObject[] selectors = new GameObject[5];
+		for (int i = 1; i <= 5; i++)
+		{
+			sellplayerselect select = Off("sellplayerselect" + i).AddComponent<sellplayerselect>();
+			select.clickid = i;
+			select.skillboxparent = sale;
+			selectors[i - 1] = select.gameObject;
+		}
+		(list.player1x, list.player2x, list.player3x, list.player4x, list.player5x) = (selectors[0], selectors[1], selectors[2], selectors[3], selectors[4]);
+		sellplayertoon toon = Dress(Off("sellplayertoon").AddComponent<sellplayertoon>());
+		sellplayerfame fame = Off("sellplayerfame").AddComponent<sellplayerfame>();
+		sale.AddComponent<children>().items = new[] { toon.gameObject, fame.gameObject };
+		On("confirmsellbtn").AddComponent<confirmsellbtn>();
+		setteamofferbody offered = Dress(Off("teamofferbody").AddComponent<setteamofferbody>());
+		GameObject accept = Off("acceptsellbtn");
+		accept.AddComponent<acceptsellbtn>().off = Engine.Find("teamoffer");
+		Engine.Find("teamoffer").AddComponent<children>().items = new[] { offered.gameObject, accept };
+	}
+
+	/// <summary>One button of a player's training menu: it closes the menu, switches the idle figure
+	/// off and the figure of its training on.</summary>
+	static GameObject TrainButton(GameObject menu, int player, int trainid, int intenseid, GameObject figure)
+	{
+		assigntrainbtn button = Off("assigntrainbtn" + player + "_" + trainid + "_" + intenseid).AddComponent<assigntrainbtn>();
+		button.playerid = player;
+		button.trainid = trainid;
+		button.intenseid = intenseid;
+		button.menu = menu;
+		button.off = Engine.Find("trainingidle" + player);
+		button.on = figure;
+		return button.gameObject;
+	}
+
+	static readonly string[] figureparts = { "head", "eyes", "fronthair", "backhair", "frontleg", "backleg", "frontarm", "backarm", "outfit", "ball", "hinder", "boken" };
+
+	/// <summary>A figure of the team: mytoonbody is its own object, each body part (and the ball,
+	/// hurdle or book it uses) an object of its own, and its UITexture fields myhead, myeyes are
+	/// those parts' textures.</summary>
+	static T Dress<T>(T script) where T : Component
+	{
+		GameObject go = script.gameObject;
+		foreach (FieldInfo f in typeof(T).GetFields())
+		{
+			if (f.Name == "mytoonbody") f.SetValue(script, go);
+			else if (f.FieldType == typeof(GameObject) && System.Array.IndexOf(figureparts, f.Name) >= 0)
+				f.SetValue(script, new GameObject(f.Name + "_" + go.name).AddComponent<UITexture>().gameObject);
+		}
+		foreach (FieldInfo f in typeof(T).GetFields())
+			if (f.FieldType == typeof(UITexture) && f.Name.StartsWith("my"))
+				f.SetValue(script, ((GameObject)typeof(T).GetField(f.Name.Substring(2)).GetValue(script)).GetComponent<UITexture>());
+		return script;
 	}
 }

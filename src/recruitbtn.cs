@@ -219,7 +219,7 @@ public class recruitbtn : MonoBehaviour
 			// spend.
 			clubdata.playerskillpts1 = toonskill;
 			clubdata.playercost1 = cost;
-			clubdata.activelog2 = 2;
+			clubdata.activelog3 = 2;
 			worlddata.myexpansion1 = 0;
 		}
 		if (rosterspot == 2)
@@ -238,7 +238,7 @@ public class recruitbtn : MonoBehaviour
 			clubdata.playerperk2 = 0;
 			clubdata.playerskillpts2 = toonskill;
 			clubdata.playercost2 = cost;
-			clubdata.activelog2 = 3;
+			clubdata.activelog3 = 3;
 			worlddata.myexpansion2 = 0;
 		}
 		if (rosterspot == 3)

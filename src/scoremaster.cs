@@ -43,6 +43,10 @@ public class scoremaster : MonoBehaviour {
 	/// time.
 	/// </summary>
 	private float matchlength = 90f;
+	/// <summary>
+	/// Seconds of golden goal after a level full time before the shoot-out.
+	/// </summary>
+	private float goldengoal = 60f;
 	private float kickoffwait;
 	private bool fulltime;
 	private bool ended;
@@ -189,12 +193,20 @@ public class scoremaster : MonoBehaviour {
 
 	/// <summary>
 	/// Full time. A level score plays on until the next goal decides it (golden goal), since a
-	/// match ends only in a win or a loss.
+	/// match ends only in a win or a loss. When no goal comes within goldengoal seconds, a
+	/// shoot-out gives one side, drawn at random, the deciding goal.
 	/// </summary>
 	public IEnumerator matchclock () {
 		yield return new WaitForSeconds(matchlength);
 		fulltime = true;
 		if (teamscore1 != teamscore2) {
+			StopCoroutine("kickoff");
+			StartCoroutine("endmatch");
+		}
+		yield return new WaitForSeconds(goldengoal);
+		if (!ended) {
+			if (Random.Range(1, 3) == 1) {teamscore1++;} else {teamscore2++;}
+			showscore();
 			StopCoroutine("kickoff");
 			StartCoroutine("endmatch");
 		}

@@ -19,6 +19,7 @@ public abstract class Game : IDisposable
 				if (!f.IsLiteral && !f.IsInitOnly) f.SetValue(null, f.FieldType.IsValueType ? Activator.CreateInstance(f.FieldType) : null);
 		Engine.errors.Clear();
 		Time.timeScale = 1f;
+		Time.time = 0f;
 		UnityEngine.Random.seed = 7;
 		Directory.CreateDirectory(saves);
 		Environment.SetEnvironmentVariable("CLUB_DATA_PATH", saves);

@@ -13,18 +13,14 @@ public class ContractTests : Game
 	/// <summary>Opens the game menu, which rebuilds the buttons and raises a waiting contract.</summary>
 	static void Menu()
 	{
-		gctmenudown menu = Place<gctmenudown>();
-		menu.gamecontroler = Engine.Find("clubscript");
-		menu.gameObject.SendMessage("OnClick");
+		Engine.Find("Gamemenudown").SendMessage("OnClick");
 		Engine.Step(0.02f);
 	}
 
 	/// <summary>Presses the document's send (1), raise (2) or lower (3) button.</summary>
 	static void Press(int dealnr)
 	{
-		negotiatebtn button = Place<negotiatebtn>("negotiatebtn" + dealnr);
-		button.dealnr = dealnr;
-		button.gameObject.SendMessage("OnClick");
+		Engine.Find("negotiatebtn" + dealnr).SendMessage("OnClick");
 		Engine.Step(0.02f);
 	}
 
@@ -104,41 +100,18 @@ public class StarTests : Game
 	}
 
 	[Fact]
-	public void RecruitingFillsTheChosenSlotWithANamedPlayer()
-	{
-		Scenes.Launch();
-		Engine.Run(0.1f);
-		openrecruitbtn open = Place<openrecruitbtn>();
-		open.recruitnr = 2;
-		open.on = Scenes.Off("recruitmaster");
-		recruitmain board = open.on.AddComponent<recruitmain>();
-		open.gameObject.SendMessage("OnClick");
-		recruitbtn sign = Place<recruitbtn>();
-		sign.recruitnr = 1;
-		sign.gameObject.SendMessage("OnClick");
-		Assert.NotEmpty(clubdata.playername2);
-		Assert.Equal(board.recruitname1, clubdata.playername2);
-		Assert.Equal(clubdata.playername2, Text("recruit1name"));
-		Assert.Equal(board.recruitface1, clubdata.playertoon2);
-		Assert.Equal(1, clubdata.playercon2);
-	}
-
-	[Fact]
 	public void BuyingTheFanClubNamesIt()
 	{
 		Scenes.Launch();
 		Engine.Run(0.1f);
-		clubhousenav nav = Scenes.Off("fanclubnav").AddComponent<clubhousenav>();
-		nav.treeid = 2;
-		nav.menuid = 5;
-		GameObject buy = Scenes.Off("buyfanclub");
-		buy.AddComponent<treeunlockbtn>().buttonparent = nav.gameObject;
-		buy.SetActive(true);
 		clubdata.clubpoints = 1;
-		buy.SendMessage("OnClick");
+		Engine.Find("clubhouse").SetActive(true);
+		Engine.Find("boardtree").SetActive(true);
+		Engine.Find("clubhousenav25").SendMessage("OnClick");
+		Engine.Find("treeunlockbtn25").SendMessage("OnClick");
 		Assert.Equal(1, clubdata.fanclub);
 		Assert.Equal(0, clubdata.clubpoints);
-		Place<promotionmain>();
+		Engine.Find("promowindow").SetActive(true);
 		Assert.NotEmpty(clubdata.fanclubname);
 		Assert.Equal(clubdata.fanclubname + "(等级1)", Text("cfanclub"));
 	}

@@ -102,8 +102,8 @@ public class StoryTests : Game
 		clubdata.playerpos2 = 1;
 		clubdata.playerkick2 = clubdata.playerspeed2 = clubdata.playersta2 = clubdata.playerbody2 = 8;
 		clubdata.totalplayers = 3;
-		new GameObject("skillboxmaster", false).AddComponent<sellplayermain>().sellplayer = 2;
-		Place<confirmsellbtn>().gameObject.SendMessage("OnClick");
+		Engine.Find("skillboxmaster").GetComponent<sellplayermain>().sellplayer = 2;
+		Engine.Find("confirmsellbtn").SendMessage("OnClick");
 		Assert.Equal(15, clubdata.curoperation);
 		GameObject offer = Engine.Find("teamoffer");
 		Days(26);
@@ -113,9 +113,7 @@ public class StoryTests : Game
 		Assert.Equal(2, clubmaster.tempvalue1);
 		Assert.Equal(0, clubdata.curoperation);
 		int fee = clubmaster.tempvalue2, credits = clubdata.credits;
-		acceptsellbtn accept = Place<acceptsellbtn>();
-		accept.off = offer;
-		accept.gameObject.SendMessage("OnClick");
+		Engine.Find("acceptsellbtn").SendMessage("OnClick");
 		Assert.False(offer.activeSelf);
 		Assert.Equal(0, clubdata.playertoon2);
 		Assert.Equal(2, clubdata.totalplayers);

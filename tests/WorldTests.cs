@@ -1,0 +1,156 @@
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+public class WorldTests : Game
+{
+	/// <summary>The club scene after its first launch.</summary>
+	static void Club()
+	{
+		Scenes.Launch();
+		Engine.Run(0.1f);
+	}
+
+	static worlddata World() { return Engine.Find("worldmaster").GetComponent<worlddata>(); }
+
+	static object Value(object source, string field) { return source.GetType().GetField(field).GetValue(source); }
+
+	static string Picture(string name) { return Engine.Find(name).GetComponent<UITexture>().mainTexture.name; }
+
+	[Fact]
+	public void ARegionButtonOpensItsTopPlayersAndItsNationalRosterLedByTheBestStar()
+	{
+		Club();
+		Engine.Find("topplayersbtn1").SendMessage("OnClick");
+		Assert.True(Engine.Find("topplayers").activeSelf);
+		Assert.True(Engine.Find("region1ico").activeSelf);
+		Engine.Find("topplayers").SetActive(false);
+		Engine.Find("nationalrosterbtn2").SendMessage("OnClick");
+		Assert.True(Engine.Find("nationalrosterx").activeSelf);
+		Assert.True(Engine.Find("region2ico").activeSelf);
+		Assert.False(Engine.Find("region1ico").activeSelf);
+		Assert.Equal("outfits/outfit74", Picture("outfit1"));
+		starplayersdata stars = Engine.Find("playermaster").GetComponent<starplayersdata>();
+		int best = new[] { 22, 23, 24, 25, 41, 27, 43, 37 }.OrderByDescending(t => (int)Value(stars, "teamstarvalue" + t)).First();
+		Assert.Equal(Value(stars, "team" + best + "star"), Text("teamname1"));
+		Assert.Equal(Value(World(), "team" + best + "name"), Text("clubname1"));
+		Assert.True(Engine.Find("toonbody1").activeSelf);
+		int face = Engine.Find("nationalrosterx").GetComponent<nationalroster>().startoon1;
+		Assert.Equal("toons/toon" + face + "/head" + face, Picture("head_toonbody1"));
+	}
+
+	[Fact]
+	public void TheWorldMapRegionsShowTheClubsFlagsAndTheSecondRegionAdvancesItsStoryGoalOnce()
+	{
+		Club();
+		clubdata.story = 13;
+		Engine.Find("regionworld2").SetActive(true);
+		Assert.Equal("flags/flag" + World().team14flag, Picture("bloomdownico"));
+		Assert.Equal(1, clubdata.goal2);
+		Engine.Step(0.02f);
+		Assert.True(Engine.Find("taskmsg").activeSelf);
+		Engine.Find("regionworld2").SetActive(false);
+		Engine.Find("regionworld2").SetActive(true);
+		Assert.Equal(1, clubdata.goal2);
+		Engine.Find("regionworld1").SetActive(true);
+		Assert.Equal(clubdata.clubname, Text("ourteam"));
+		Assert.Equal("flags/flag" + World().team39flag, Picture("whitebridgeico"));
+		Engine.Find("regionworld3").SetActive(true);
+		Assert.Equal("flags/flag" + World().team15flag, Picture("sharptonico"));
+	}
+
+	[Fact]
+	public void TheNationalLeagueOffersTheNextMatchOnlyInTheClubsOwnRegion()
+	{
+		Club();
+		clubdata.cupunlock1 = 8;
+		clubdata.compstatus = 8;
+		clubdata.ligatyp = 8;
+		Engine.Find("nationalleaguebtn1").SendMessage("OnClick");
+		Assert.True(Engine.Find("leagueicon1").activeSelf);
+		Assert.Contains(clubdata.clubname, Enumerable.Range(1, 10).Select(i => Text("clubname" + i)));
+		Assert.True(Engine.Find("leaguegamebtn").activeSelf);
+		Assert.True(Engine.Find("gotogamebtn").activeSelf);
+		Engine.Find("nationalleague").SetActive(false);
+		Engine.Find("nationalleaguebtn3").SendMessage("OnClick");
+		Assert.True(Engine.Find("leagueicon3").activeSelf);
+		Assert.False(Engine.Find("leaguegamebtn").activeSelf);
+		Assert.DoesNotContain(clubdata.clubname, Enumerable.Range(1, 10).Select(i => Text("clubname" + i)));
+	}
+
+	[Fact]
+	public void TheTeamEventsOfferTheUnlockedCupAndEnteringItOpensItsGroups()
+	{
+		Club();
+		GameObject events = Engine.Find("teameventparent");
+		events.SetActive(true);
+		Assert.True(Engine.Find("notourtext").activeSelf);
+		events.SetActive(false);
+		clubdata.cupunlock1 = 6;
+		events.SetActive(true);
+		Assert.Equal("国际杯", Text("cupname"));
+		Assert.True(Engine.Find("trophyico4").activeSelf);
+		Engine.Find("retrytourbtn").SendMessage("OnClick");
+		Assert.False(events.activeSelf);
+		Assert.Equal((4, 4, 0), (clubdata.compstatus, clubdata.ligatyp, clubdata.ligaomgang));
+		Assert.True(Engine.Find("pretourgame4").activeSelf);
+		Assert.True(Engine.Find("tourgroup").activeSelf);
+		Assert.Contains(clubdata.clubname, Enumerable.Range(1, 4).Select(i => Text("group1name" + i)));
+		Assert.Equal(3, new[] { clubdata.tourgroup2, clubdata.tourgroup3, clubdata.tourgroup4 }.Distinct().Count());
+	}
+
+	[Fact]
+	public void ClosingTheCupScreenAfterTheGroupsGivesTheNewsAndTheBracketShowsTheClub()
+	{
+		Club();
+		clubdata.compstatus = 4;
+		clubdata.ligatyp = 4;
+		clubdata.ligaomgang = 3;
+		clubdata.ligateam1pts = 9;
+		clubdata.ligateam2pts = 3;
+		clubdata.ligateam3pts = 3;
+		clubdata.ligateam4pts = 3;
+		Engine.Find("pretourgame4").SetActive(true);
+		Engine.Find("tourclosebtn4").SendMessage("OnClick");
+		Engine.Step(0.02f);
+		Assert.False(Engine.Find("pretourgame4").activeSelf);
+		Assert.True(Engine.Find("storyevent").activeSelf);
+		Assert.Equal(12, clubmaster.popupcategory);
+		Assert.Equal(5, clubdata.ligaomgang);
+		Engine.Find("pretourgame4").SetActive(true);
+		Assert.Contains(clubdata.clubname, new[] { "p1name1", "p1name2", "p2name1", "p2name2" }.Select(Text));
+	}
+
+	[Fact]
+	public void ArrangingAnOfferedFriendlyOpensThePreMatchScreenAndStopsNewOffers()
+	{
+		Club();
+		clubmaster.clubeventpop = 11;
+		GameObject events = Engine.Find("teameventparent");
+		events.SetActive(true);
+		Assert.Equal(World().team2name, Text("friendlyname1"));
+		Assert.Equal(World().team7name, Text("friendlyname2"));
+		Assert.True(Engine.Find("friendlymenu2").activeSelf);
+		Assert.False(Engine.Find("friendlymenu3").activeSelf);
+		Assert.False(Engine.Find("nofriendlytext").activeSelf);
+		Engine.Find("teameventbtn2").SendMessage("OnClick");
+		Assert.Equal((2, 3), (clubdata.curopponent, clubmaster.tempvalue3));
+		Assert.True(Engine.Find("pregame").activeSelf);
+		Assert.False(events.activeSelf);
+		events.SetActive(true);
+		Assert.True(Engine.Find("nofriendlytext").activeSelf);
+		Assert.False(Engine.Find("friendlymenu1").activeSelf);
+	}
+
+	[Fact]
+	public void AChallengeWithNoOfferedTeamFallsBackToTheFirstNeighbour()
+	{
+		Club();
+		clubmaster.clubeventpop = 94;
+		Engine.Find("friendlymaster").SetActive(true);
+		Assert.Equal(World().team2name, Text("friendlyname1"));
+		Assert.Equal(new[] { true, false, false }, Enumerable.Range(1, 3).Select(i => Engine.Find("friendlymenu" + i).activeSelf));
+		Engine.Find("instantfriendlybtn").SendMessage("OnClick");
+		Assert.Equal((3, 1), (clubdata.curopponent, clubmaster.tempvalue3));
+	}
+}
