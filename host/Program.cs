@@ -18,17 +18,23 @@ public static class Program
 		Show();
 		for (int day = 0; day < days; day++)
 		{
-			// The player closes the day's windows, then presses the next-day button.
-			Engine.Find("activity").SetActive(false);
-			Engine.Find("storyevent").SetActive(false);
-			GameObject screen = Engine.Find("nextday");
-			screen.SetActive(false);
-			screen.SetActive(true);
-			Engine.Run(7f);
+			Day();
 			Show();
 			if (clubdata.entercomp > 0 && clubdata.signdocument == 0) Match();
 		}
 		return Engine.errors.Count == 0 ? 0 : 1;
+	}
+
+	/// <summary>The player closes the day's windows, then presses the next-day button and watches
+	/// the next-day screen to its end.</summary>
+	public static void Day()
+	{
+		Engine.Find("activity").SetActive(false);
+		Engine.Find("storyevent").SetActive(false);
+		GameObject screen = Engine.Find("nextday");
+		screen.SetActive(false);
+		screen.SetActive(true);
+		Engine.Run(7f);
 	}
 
 	/// <summary>A match day: the pre-match screen, the match button, the travel, the match played

@@ -5,10 +5,6 @@ using Xunit;
 
 public class AmbienceTests : Game
 {
-	static void Club() { Scenes.Launch(); Engine.Run(0.1f); }
-
-	static bool Shown(string name) { return Engine.Find(name).activeSelf; }
-
 	static bool Walker(GameObject o) { return o.name.StartsWith("pleb") || o.name.StartsWith("frontpleb"); }
 
 	[Fact]

@@ -40,5 +40,36 @@ public abstract class Game : IDisposable
 		return Engine.Obtain(name ?? typeof(T).Name).AddComponent<T>();
 	}
 
+	/// <summary>The club scene of a new game, as a user starts it.</summary>
+	protected static void Club()
+	{
+		Scenes.Launch();
+		Engine.Run(0.1f);
+	}
+
+	/// <summary>Plays days as the start does, through the next-day screen.</summary>
+	protected static void Days(int days = 1)
+	{
+		for (int day = 0; day < days; day++) Program.Day();
+	}
+
+	/// <summary>Clicks a scene button and plays a frame, as NGUI delivers the click.</summary>
+	protected static void Click(string name)
+	{
+		Engine.Find(name).SendMessage("OnClick");
+		Engine.Step(0.02f);
+	}
+
+	/// <summary>Opens the game menu, closing it first when it is open.</summary>
+	protected static void Menu()
+	{
+		if (Shown("Gamemenuup")) Click("Gamemenuup");
+		Click("Gamemenudown");
+	}
+
+	protected static void Open(string name) { Engine.Find(name).SetActive(true); }
+
+	protected static bool Shown(string name) { return Engine.Find(name).activeSelf; }
+
 	protected static string Text(string label) { return Engine.Find(label).GetComponent<UILabel>().text; }
 }

@@ -6,41 +6,6 @@ using Xunit;
 /// arena, promotion, operations, shop and factory, perks, stats and the developer menu.</summary>
 public class OfficeTests : Game
 {
-	static void Club()
-	{
-		Scenes.Launch();
-		Engine.Run(0.1f);
-	}
-
-	/// <summary>Clicks a scene button and plays a frame, as NGUI delivers the click.</summary>
-	static void Click(string name)
-	{
-		Engine.Find(name).SendMessage("OnClick");
-		Engine.Step(0.02f);
-	}
-
-	/// <summary>Opens the game menu, closing it first when it is open.</summary>
-	static void Menu()
-	{
-		if (Shown("Gamemenuup")) Click("Gamemenuup");
-		Click("Gamemenudown");
-	}
-
-	static void Open(string name) { Engine.Find(name).SetActive(true); }
-
-	static bool Shown(string name) { return Engine.Find(name).activeSelf; }
-
-	/// <summary>Closes the day's windows, then plays a day through the next-day screen.</summary>
-	static void Day()
-	{
-		Engine.Find("activity").SetActive(false);
-		Engine.Find("storyevent").SetActive(false);
-		GameObject screen = Engine.Find("nextday");
-		screen.SetActive(false);
-		screen.SetActive(true);
-		Engine.Run(6.5f);
-	}
-
 	[Fact]
 	public void TheHudAndTheBuildingsShowTheClubAfterADay()
 	{
@@ -52,7 +17,7 @@ public class OfficeTests : Game
 		clubdata.clubshop1 = 1;
 		clubdata.practice1 = 3;
 		int day = clubdata.days;
-		Day();
+		Days();
 		Assert.Equal("Day " + (day + 1), Text("mydays"));
 		Assert.Equal("$1.23M", Text("mycash"));
 		Assert.Equal("15k", Text("myfans"));
@@ -160,7 +125,7 @@ public class OfficeTests : Game
 		Assert.Equal(0, clubdata.signdocument);
 		Assert.True(Shown("nextbtn"));
 		clubdata.credits = -30000;
-		Day();
+		Days();
 		Menu();
 		Assert.Equal(13, clubdata.signdocument);
 		Assert.True(Shown("loan3btn"));
@@ -357,7 +322,7 @@ public class OfficeTests : Game
 		Open("factorywindow");
 		Assert.Equal("300/ 500", Text("shoplabel"));
 		Assert.Equal("8 days", Text("timelabel"));
-		Day();
+		Days();
 		int sold = 500 - clubdata.totalproducts;
 		Assert.InRange(sold, 2000 / 72, 2000 / 15 + 4);
 		Assert.Equal(sold + "产品已售出。", Text("storagesell"));
@@ -375,11 +340,11 @@ public class OfficeTests : Game
 		clubdata.fans = 2000;
 		clubdata.credits = 0;
 		clubdata.today = 0;
-		Day();
+		Days();
 		Assert.Equal("产品已卖完。继续进行预定。", Text("storagesell"));
 		Assert.Equal(0, clubdata.totalproducts);
 		Assert.Equal(10 * 6, clubdata.credits);
-		Day();
+		Days();
 		Assert.Equal("仓库里没有产品。俱乐部商店关门。", Text("storagesell"));
 		Assert.Equal(60, clubdata.credits);
 	}

@@ -42,8 +42,7 @@ public class SaveTests : Game
 	{
 		Scenes.slot = slot;
 		Scenes.clubname = "晨星";
-		Scenes.Launch();
-		Engine.Run(0.1f);
+		Club();
 	}
 
 	[Fact]
@@ -72,8 +71,7 @@ public class SaveTests : Game
 	{
 		Launch(2);
 		saveslotinfo.othersettings4 = 1;
-		Engine.Find("nextday").SetActive(true);
-		Engine.Run(7f);
+		Days();
 		Assert.Equal(1, clubdata.days);
 		Assert.True(File.Exists(SaveLoad.savefile(2)));
 		Assert.Equal(1, saveslotinfo.savedays2);

@@ -6,12 +6,10 @@ public class SlipTests : Game
 	[Fact]
 	public void TheMillionFansMilestoneFiresAtAMillion()
 	{
-		Scenes.Launch();
-		Engine.Run(0.1f);
+		Club();
 		clubdata.milestone = 10;
 		clubdata.fans = 1000000;
-		Engine.Find("nextday").SetActive(true);
-		Engine.Run(7f);
+		Days();
 		Assert.Equal(11, clubdata.milestone);
 		Assert.Equal("1000000", clubmaster.tempstring1);
 	}
@@ -29,8 +27,7 @@ public class SlipTests : Game
 	[Fact]
 	public void OwnPlayerTwoListedSixthIsPickedForTheNationalTeam()
 	{
-		Scenes.Launch();
-		Engine.Run(0.1f);
+		Club();
 		clubdata.playertoon1 = 1;
 		clubdata.playertoon2 = 2;
 		clubdata.playerkick1 = clubdata.playerspeed1 = clubdata.playersta1 = clubdata.playerbody1 = 20;

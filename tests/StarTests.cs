@@ -4,19 +4,6 @@ using Xunit;
 
 public class ContractTests : Game
 {
-	static void Club()
-	{
-		Scenes.Launch();
-		Engine.Run(0.1f);
-	}
-
-	/// <summary>Opens the game menu, which rebuilds the buttons and raises a waiting contract.</summary>
-	static void Menu()
-	{
-		Engine.Find("Gamemenudown").SendMessage("OnClick");
-		Engine.Step(0.02f);
-	}
-
 	/// <summary>Presses the document's send (1), raise (2) or lower (3) button.</summary>
 	static void Press(int dealnr)
 	{
@@ -32,8 +19,7 @@ public class ContractTests : Game
 		clubdata.playercost1 = 20;
 		clubdata.credits = 2000;
 		clubdata.week = 5;
-		Engine.Find("nextday").SetActive(true);
-		Engine.Run(6.5f);
+		Days();
 		Assert.Equal(170, clubdata.playercost1);
 		Assert.Equal(11, clubdata.signdocument);
 		clubdata.signdocument = 0; // the month's own document 11 is closed by code outside this job
@@ -79,8 +65,7 @@ public class StarTests : Game
 	[Fact]
 	public void ARegionsTopPlayersListShowsEightStarsRankedByValue()
 	{
-		Scenes.Launch();
-		Engine.Run(0.1f);
+		Club();
 		topplayersbtn button = Place<topplayersbtn>();
 		button.regionnr = 2;
 		button.on = Scenes.Off("regionplayers");
@@ -102,8 +87,7 @@ public class StarTests : Game
 	[Fact]
 	public void BuyingTheFanClubNamesIt()
 	{
-		Scenes.Launch();
-		Engine.Run(0.1f);
+		Club();
 		clubdata.clubpoints = 1;
 		Engine.Find("clubhouse").SetActive(true);
 		Engine.Find("boardtree").SetActive(true);

@@ -3,27 +3,6 @@ using Xunit;
 
 public class StoryTests : Game
 {
-	/// <summary>The club scene after its first launch.</summary>
-	static void Club()
-	{
-		Scenes.Launch();
-		Engine.Run(0.1f);
-	}
-
-	/// <summary>Closes the day's windows, then plays days through the next-day screen.</summary>
-	static void Days(int days)
-	{
-		for (int day = 0; day < days; day++)
-		{
-			Engine.Find("activity").SetActive(false);
-			Engine.Find("storyevent").SetActive(false);
-			GameObject screen = Engine.Find("nextday");
-			screen.SetActive(false);
-			screen.SetActive(true);
-			Engine.Run(6.5f);
-		}
-	}
-
 	[Fact]
 	public void AWeekOfDaysChargesTheWeeklyBillAndPaysOffPartOfALoan()
 	{

@@ -4,10 +4,9 @@ using Xunit;
 public class TeamTests : Game
 {
 	/// <summary>The club scene of a new game with two players on the roster.</summary>
-	static void Club()
+	static void Roster()
 	{
-		Scenes.Launch();
-		Engine.Run(0.1f);
+		Club();
 		clubdata.playertoon1 = 7;
 		clubdata.playername1 = "王伟";
 		clubdata.playerpos1 = 1;
@@ -17,13 +16,10 @@ public class TeamTests : Game
 		clubdata.totalplayers = 2;
 	}
 
-	static void Click(string name) { Engine.Find(name).SendMessage("OnClick"); }
-	static bool Shown(string name) { return Engine.Find(name).activeSelf; }
-
 	[Fact]
 	public void TheClubhouseTreeSellsTheNextTrainingCampLevel()
 	{
-		Club();
+		Roster();
 		clubdata.clubpoints = 2;
 		clubdata.credits = 1500;
 		Engine.Find("clubhouse").SetActive(true);
@@ -51,7 +47,7 @@ public class TeamTests : Game
 	[Fact]
 	public void StaffHousesHireTheNextStaffMemberAndPointsOnlyTalentsNeedTheirPoints()
 	{
-		Club();
+		Roster();
 		clubdata.staffhouses = 1;
 		clubdata.clubpoints = 2;
 		clubdata.credits = 1000;
@@ -80,7 +76,7 @@ public class TeamTests : Game
 	[Fact]
 	public void TheRosterReleasesAPlayerAndItsFreeSlotRecruitsANewOne()
 	{
-		Club();
+		Roster();
 		GameObject roster = Engine.Find("lineupscript");
 		roster.SetActive(true);
 		Assert.True(Shown("player2") && Shown("recruitslot3") && Shown("player4lock"));
@@ -112,7 +108,7 @@ public class TeamTests : Game
 	[Fact]
 	public void TrainingStartsFromThePlayersMenuAndSpendsEnergy()
 	{
-		Club();
+		Roster();
 		clubdata.playerenergy1 = 50;
 		clubdata.playerkick1 = 5;
 		clubdata.credits = 1200;
@@ -142,7 +138,7 @@ public class TeamTests : Game
 	[Fact]
 	public void TrainingIsRefusedWithoutEnergyAtTheTopLevelOrWithoutCredits()
 	{
-		Club();
+		Roster();
 		clubdata.playerenergy2 = 4;
 		clubdata.playerspeed2 = 3;
 		clubdata.playerenergy1 = 90;
@@ -169,7 +165,7 @@ public class TeamTests : Game
 	[Fact]
 	public void APlayersProfileShowsTrainingAndFameAndTheCoachScreenHisSkills()
 	{
-		Club();
+		Roster();
 		clubdata.playerkick2 = 6;
 		clubdata.playerspeed2 = 4;
 		clubdata.playersta2 = 3;
@@ -200,7 +196,7 @@ public class TeamTests : Game
 	[Fact]
 	public void TheTacticsBoardPlacesThePlayersInTheDefaultFormation()
 	{
-		Club();
+		Roster();
 		clubdata.playertoon3 = 20;
 		Engine.Find("tactics").SetActive(true);
 		Assert.Equal(2, clubdata.teamform);
@@ -219,7 +215,7 @@ public class TeamTests : Game
 	[Fact]
 	public void ThePlayerPickedOnTheTransferListIsPutUpForSale()
 	{
-		Club();
+		Roster();
 		clubdata.playerkick2 = clubdata.playerspeed2 = clubdata.playersta2 = clubdata.playerbody2 = 8;
 		clubdata.playercost2 = 40;
 		clubdata.days = 10;

@@ -4,13 +4,6 @@ using Xunit;
 
 public class WorldTests : Game
 {
-	/// <summary>The club scene after its first launch.</summary>
-	static void Club()
-	{
-		Scenes.Launch();
-		Engine.Run(0.1f);
-	}
-
 	static worlddata World() { return Engine.Find("worldmaster").GetComponent<worlddata>(); }
 
 	static object Value(object source, string field) { return source.GetType().GetField(field).GetValue(source); }
