@@ -78,6 +78,7 @@ public static partial class Scenes
 			clubdata.clubname = clubname;
 			clubdata.arenaname = clubname + "球场";
 			clubdata.clubflag = clubflag;
+			clubdata.story = 1;
 		}
 		saveslotinfo.autosavesetup = 0;
 		Application.LoadLevel(Club);

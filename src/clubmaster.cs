@@ -599,6 +599,10 @@ public class clubmaster : MonoBehaviour {
 		this.fansboost.SetActive(false);
 		this.fansdebuff.SetActive(false);
 		clubdata.days++;
+		// Story 1's last goal is going on to the next day.
+		if (clubdata.story == 1 && clubdata.goal4 == 0) {
+			clubdata.goal4++;
+		}
 		clubdata.today++;	
 		// week goes past 4 only after five increments, each made when today wraps past 6, so this
 		// runs about every 35 days.

@@ -32,6 +32,7 @@ public class OfficeTests : Game
 	public void TheGameMenuOpensWithTheUnlockedButtonsAndCloses()
 	{
 		Club();
+		clubdata.story = 5;
 		clubdata.chapter = 2;
 		clubdata.days = 6;
 		clubdata.clubshop1 = 2;
@@ -106,6 +107,7 @@ public class OfficeTests : Game
 	public void DebtRaisesTheLoanDocumentOnceADayAndALoanClosesIt()
 	{
 		Club();
+		clubdata.story = 5;
 		clubdata.today = 0;
 		clubdata.days = 20;
 		clubdata.credits = -5000;
@@ -135,6 +137,7 @@ public class OfficeTests : Game
 	public void ARandomChallengeOpensItsFriendlyOnThePreMatchScreen()
 	{
 		Club();
+		clubdata.story = 5;
 		clubdata.days = 15;
 		for (int i = 0; i < 30 && clubdata.signdocument != 88; i++) Menu();
 		Assert.Equal(88, clubdata.signdocument);

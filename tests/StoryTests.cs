@@ -41,12 +41,25 @@ public class StoryTests : Game
 	}
 
 	[Fact]
+	public void ANewGamesFirstQuestIsDoneInTheClubhouseTheRosterAndTheNextDay()
+	{
+		Club();
+		Assert.Equal(1, clubdata.story);
+		Open("clubhouse");
+		Open("lineupscript");
+		Engine.Find("clubhouse").SetActive(false);
+		Engine.Find("lineupscript").SetActive(false);
+		Days(1);
+		Assert.Equal(2, clubdata.story);
+		Assert.Equal("俱乐部目标达成！", Text("storytitle"));
+		Assert.Equal(1, clubdata.clubpoints);
+	}
+
+	[Fact]
 	public void ABoardMeetingEndsAfterItsDaysWithItsPopup()
 	{
 		Club();
-		startclubopsbtn start = Place<startclubopsbtn>();
-		start.opsid = 1;
-		start.gameObject.SendMessage("OnClick");
+		Click("opsbtn1");
 		Assert.Equal("正在召开董事会议……", Text("storytitle"));
 		Days(26);
 		Assert.Equal(3, clubdata.curoperation);
@@ -62,9 +75,7 @@ public class StoryTests : Game
 		Club();
 		clubdata.clubpoints = 3;
 		clubdata.playertoon1 = 1;
-		startclubopsbtn start = Place<startclubopsbtn>();
-		start.opsid = 8;
-		start.gameObject.SendMessage("OnClick");
+		Click("opsbtn8");
 		Assert.Equal("正在进行比赛分析…", Text("storytitle"));
 		Days(27);
 		Assert.Equal("球队分析完成！", Text("storytitle"));
