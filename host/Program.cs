@@ -15,6 +15,8 @@ public static class Program
 		Engine.Step(0.02f);
 		Engine.Run(1f);
 		Console.WriteLine(clubmaster.loadcontroler == 2 ? "继续存档 " + Scenes.slot : "新游戏 存档 " + Scenes.slot);
+		// A new game's intro: the player takes the random starting perk, which opens the first news.
+		if (Engine.Find("introstart").activeSelf) Engine.Find("perkbtn5").SendMessage("OnClick");
 		Show();
 		for (int day = 0; day < days; day++)
 		{
