@@ -6,17 +6,17 @@ public class ClubTests : Game
 	[Fact]
 	public void BuyingSeatsAddsABlockAndRefusesWhenCreditsAreShort()
 	{
-		Place<clubmaster>("clubscript");
-		buyseatsbtn button = Place<buyseatsbtn>();
+		Club();
 		clubdata.upgrade7 = 2;
 		clubdata.arenaseats = 40;
 		clubdata.credits = 250;
-		button.gameObject.SendMessage("OnClick");
+		Open("arenawindow");
+		Engine.Find("seatbtn").SendMessage("OnClick");
 		Assert.Equal(60, clubdata.arenaseats);
 		Assert.Equal(50, clubdata.credits);
 		Assert.Equal("20座位已添加至赛场！", infotext.content);
 		Assert.Equal(1, clubmaster.messagetrigger);
-		button.gameObject.SendMessage("OnClick");
+		Engine.Find("seatbtn").SendMessage("OnClick");
 		Assert.Equal(60, clubdata.arenaseats);
 		Assert.Equal(50, clubdata.credits);
 		Assert.Equal("没有足够资金购买…", infotext.content);
@@ -26,9 +26,10 @@ public class ClubTests : Game
 	[Fact]
 	public void TakingALoanAddsItAndOpensTheStoryPopup()
 	{
-		takeloanbtn button = Place<takeloanbtn>();
-		button.loanid = 2;
+		Club();
 		clubdata.signdocument = 13;
+		Open("loanwindow");
+		takeloanbtn button = Engine.Find("loan2btn").GetComponent<takeloanbtn>();
 		button.gameObject.SendMessage("OnClick");
 		Assert.Equal(10000, clubdata.credits);
 		Assert.Equal(10000, clubdata.loans);

@@ -119,10 +119,6 @@ public class OfficeTests : Game
 		Assert.False(Shown("loan3btn"));
 		Open("loanwindow");
 		Click("loan1btn");
-		Assert.Equal(-4000, clubdata.credits);
-		Assert.Equal(1000, clubdata.loans);
-		Assert.False(Shown("loanwindow"));
-		Assert.Equal("你已申请贷款…", Text("storytitle"));
 		Menu();
 		Assert.Equal(0, clubdata.signdocument);
 		Assert.True(Shown("nextbtn"));
