@@ -43,13 +43,6 @@ public static partial class Scenes
 	static T Figure<T>(GameObject go, string self, string who = null) where T : Component, new()
 	{
 		if (go.GetComponent<UITexture>() == null) go.AddComponent<UITexture>();
-		T script = go.AddComponent<T>();
-		foreach (FieldInfo f in typeof(T).GetFields())
-			if (f.FieldType == typeof(GameObject))
-				f.SetValue(script, f.Name == self ? go : new GameObject(f.Name + "_" + (who ?? go.name)).AddComponent<UITexture>().gameObject);
-		foreach (FieldInfo f in typeof(T).GetFields())
-			if (f.FieldType == typeof(UITexture))
-				f.SetValue(script, ((GameObject)typeof(T).GetField(f.Name.Substring(2)).GetValue(script)).GetComponent<UITexture>());
-		return script;
+		return Parts(go.AddComponent<T>(), self, part => true, who ?? go.name);
 	}
 }

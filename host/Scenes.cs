@@ -1,6 +1,8 @@
 // The host's part of Unity for this game: a builder for each scene the code loads, placing the
 // game's own classes on the objects the scripts name, as the scene files would.
+using System;
 using System.Collections.Generic;
+using System.Reflection;
 using UnityEngine;
 
 public static partial class Scenes
@@ -37,6 +39,23 @@ public static partial class Scenes
 		GameObject go = Off(name);
 		shown.Add(go);
 		return go;
+	}
+
+	/// <summary>A figure's body: the field named self is the figure's own object, each other GameObject
+	/// field that part picks an object of its own (named field_owner) with a UITexture, and the
+	/// UITexture fields myhead, myeyes are those parts' textures.</summary>
+	static T Parts<T>(T script, string self, Func<string, bool> part, string owner) where T : Component
+	{
+		foreach (FieldInfo f in typeof(T).GetFields())
+		{
+			if (f.FieldType != typeof(GameObject)) continue;
+			if (f.Name == self) f.SetValue(script, script.gameObject);
+			else if (part(f.Name)) f.SetValue(script, new GameObject(f.Name + "_" + owner).AddComponent<UITexture>().gameObject);
+		}
+		foreach (FieldInfo f in typeof(T).GetFields())
+			if (f.FieldType == typeof(UITexture) && f.Name.StartsWith("my"))
+				f.SetValue(script, ((GameObject)typeof(T).GetField(f.Name.Substring(2)).GetValue(script)).GetComponent<UITexture>());
+		return script;
 	}
 
 	/// <summary>The club scene. Its objects are made switched off, wired, then switched on in order.</summary>

@@ -1,6 +1,5 @@
 // The host's part of Unity for this game: the club scene's objects for the team: clubhouse talent trees, roster, recruiting, training, player profiles, coach, formation and tactics, transfer list.
 using System.Collections.Generic;
-using System.Reflection;
 using UnityEngine;
 
 public static partial class Scenes
@@ -174,16 +173,6 @@ public static partial class Scenes
 	/// those parts' textures.</summary>
 	static T Dress<T>(T script) where T : Component
 	{
-		GameObject go = script.gameObject;
-		foreach (FieldInfo f in typeof(T).GetFields())
-		{
-			if (f.Name == "mytoonbody") f.SetValue(script, go);
-			else if (f.FieldType == typeof(GameObject) && System.Array.IndexOf(figureparts, f.Name) >= 0)
-				f.SetValue(script, new GameObject(f.Name + "_" + go.name).AddComponent<UITexture>().gameObject);
-		}
-		foreach (FieldInfo f in typeof(T).GetFields())
-			if (f.FieldType == typeof(UITexture) && f.Name.StartsWith("my"))
-				f.SetValue(script, ((GameObject)typeof(T).GetField(f.Name.Substring(2)).GetValue(script)).GetComponent<UITexture>());
-		return script;
+		return Parts(script, "mytoonbody", part => System.Array.IndexOf(figureparts, part) >= 0, script.gameObject.name);
 	}
 }

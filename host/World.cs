@@ -17,10 +17,7 @@ public static partial class Scenes
 		top.AddComponent<worldclubtoon>();
 		for (int i = 1; i <= 5; i++)
 		{
-			nationalbody body = Off("toonbody" + i).AddComponent<nationalbody>();
-			body.playerid = i;
-			foreach (string part in new[] { "head", "eyes", "fronthair", "backhair", "frontleg", "backleg", "frontarm", "backarm" })
-				typeof(nationalbody).GetField(part).SetValue(body, new GameObject(part + "_toonbody" + i).AddComponent<UITexture>().gameObject);
+			Dress(Off("toonbody" + i).AddComponent<nationalbody>()).playerid = i;
 		}
 		roster.AddComponent<nationalroster>();
 		league.AddComponent<nationalleague>().gotogamebtn = Off("leaguegamebtn");

@@ -8,6 +8,14 @@ public class MatchTests : Game
 {
 	/// <summary>Both sides as the club and the pre-match screen leave them: five players each with
 	/// stats 5, classes 1 to 3, and the tactics clubmaster loads.</summary>
+	/// <summary>The club scene after its first launch, with the squads.</summary>
+	static void ClubSquads()
+	{
+		Scenes.Launch();
+		Engine.Run(1f);
+		Squads();
+	}
+
 	static void Squads()
 	{
 		clubdata.clubname = "晨星";
@@ -35,9 +43,7 @@ public class MatchTests : Game
 	[Fact]
 	public void ThePreMatchScreenSetsTheOpponentsSide()
 	{
-		Scenes.Launch();
-		Engine.Run(1f);
-		Squads();
+		ClubSquads();
 		Engine.Find("pregame").SetActive(true);
 		Assert.False(string.IsNullOrEmpty(scoremaster.team2name));
 		Assert.Equal(scoremaster.team2name, Text("lagnamngames2"));
@@ -98,9 +104,7 @@ public class MatchTests : Game
 	[Fact]
 	public void AWholeMatchFromTheClubsMatchButtonEndsInTheClubWithTheSummary()
 	{
-		Scenes.Launch();
-		Engine.Run(1f);
-		Squads();
+		ClubSquads();
 		clubdata.homearena = 1;
 		clubdata.upgrade7 = 1;
 		clubdata.fans = 100;
@@ -261,9 +265,7 @@ public class MatchTests : Game
 	/// <summary>The club with a won 3-0 group match of a cup behind it, then the summary shown.</summary>
 	static void Summary()
 	{
-		Scenes.Launch();
-		Engine.Run(1f);
-		Squads();
+		ClubSquads();
 		clubdata.rostersize = 2;
 		clubdata.changepos = 1;
 		clubdata.practice3 = 1;
@@ -297,9 +299,7 @@ public class MatchTests : Game
 	[Fact]
 	public void ACupGameIsPlayedAwayAndItsWinUpdatesTheGroupTable()
 	{
-		Scenes.Launch();
-		Engine.Run(1f);
-		Squads();
+		ClubSquads();
 		clubdata.compstatus = 1;
 		clubdata.ligatyp = 4;
 		clubdata.curopponent = 2;
