@@ -116,7 +116,6 @@ namespace UnityEngine
 		public Vector3 localPosition;
 		public Quaternion localRotation = Quaternion.identity;
 		public Vector3 localScale = new Vector3(1f, 1f, 1f);
-		public Vector3 position { get { return localPosition; } set { localPosition = value; } }
 		public Vector3 right
 		{
 			get { float a = localRotation.eulerAngles.z * Mathf.Deg2Rad; return new Vector3((float)Math.Cos(a), (float)Math.Sin(a), 0f); }

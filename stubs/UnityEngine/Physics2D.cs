@@ -21,7 +21,6 @@ namespace UnityEngine
 		/// <summary>Host only: the box's size and its offset from the object.</summary>
 		public Vector2 size = new Vector2(1f, 1f);
 		public Vector2 offset;
-		public bool isTrigger = true;
 		public Collider2D() { Physics2D.colliders.Add(this); }
 		internal override void onDisabled() { Physics2D.forget(this); }
 		internal bool live { get { return enabled && gameObject.activeSelf; } }
