@@ -7,7 +7,8 @@ public static partial class Scenes
 	/// <summary>The street behind and in front of the club (worldplebmaster, worldplebmasterfront), each
 	/// with its own eleven walkers a side, the front one with the mayor's car each way; a swaying tree;
 	/// two chimneys; the club's and the morning's fade-in covers; the five runners of the day screen
-	/// (daybreak's animrun) and the drop of the training menu's six buttons.</summary>
+	/// (daybreak's animrun), the drop of the training menu's six buttons, and a player on the lawn
+	/// (playeranimlight) who walks in and runs to his ball once it lies in his ring (aggrotriggerlight).</summary>
 	static void BuildAmbience()
 	{
 		foreach (string row in new[] { "", "front" })
@@ -35,6 +36,19 @@ public static partial class Scenes
 		run.SetActive(false);
 		for (int i = 1; i <= 5; i++) Figure<runningplayer>(run, null, "runner" + i).playernr = i;
 		(Engine.Find("menu") ?? Off("menu")).AddComponent<inmenustween>();
+		GameObject kicker = On("lightplayer"), ring = Off("lightring");
+		kicker.transform.localPosition = new Vector3(-300f, -400f, 0f);
+		kicker.AddComponent<Rigidbody2D>();
+		playeranimlight light = Figure<playeranimlight>(kicker, "player");
+		light.myplayerid = 1;
+		(light.fronthair2, light.backhair2) = (light.fronthair.GetComponent<UITexture>(), light.backhair.GetComponent<UITexture>());
+		(light.toon, light.toontrigger, light.bodytrigger) = (kicker.AddComponent<BoxCollider2D>(), kicker.AddComponent<BoxCollider2D>(), kicker.AddComponent<BoxCollider2D>());
+		light.ball.tag = "ball";
+		light.ball.transform.localPosition = new Vector3(-150f, -420f, 0f);
+		light.ball.AddComponent<BoxCollider2D>().size = new Vector2(30f, 30f);
+		ring.AddComponent<BoxCollider2D>().size = new Vector2(400f, 400f);
+		ring.AddComponent<aggrotriggerlight>().playerbody = kicker;
+		kicker.AddComponent<children>().items = new[] { ring };
 	}
 
 	/// <summary>A figure of the ambience, a picture with its script: the field named self is the object

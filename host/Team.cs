@@ -11,7 +11,7 @@ public static partial class Scenes
 	/// (tree 2), teamtree (tree 3) and managertree (tree 4); each talent a clubhousenav button
 	/// clubhousenav{tree}{talent} with its own buy button treeunlockbtn{tree}{talent} (the board and
 	/// the roster size are earned, not bought: they have none).
-	/// Roster: lineupscript (lineupmain), its slots player1..5 (playernavbtn) and recruitslot1..5
+	/// Roster: lineupscript (lineupmain, lineupfaces), its slots player1..5 (playernavbtn) and recruitslot1..5
 	/// (openrecruitbtn), the release button kickplayerbtn; the recruiting board
 	/// (recruitmain) named recruitmaster, whose cards recruit1..5 sign the candidate (recruitbtn).
 	/// Training: the training ground training (newtrainmenu, trainingcamp) with, per player i, the
@@ -19,7 +19,8 @@ public static partial class Scenes
 	/// traininglearn{i}, the menu trainmenu{i} with one assigntrainbtn per training (kick 1, speed 2,
 	/// stamina 3, body 4, rest 13, learning 20), per intensity (1-4) and per energy purchase (5-7),
 	/// the player's head clickplayerbtn{i} (headtoon) that opens the profile openprofile (practicemain,
-	/// showfamescore) and the close button closetrainingbtn.
+	/// showfamescore), the close button closetrainingbtn, the energy's restore effects conrestore1..3
+	/// (turnoffdelay) and the button back to the club view goclubbtn.
 	/// Coach screen skillbox (skillparent, skillboxfaces) with its portrait skillboxbody; the team
 	/// toons (playertexes); the board tactics (tacticsmaster) with its figures tacticsplayer1..5, the
 	/// formation panel custommain and the tactics panel customtactics (customtacticfaces).
@@ -80,6 +81,7 @@ public static partial class Scenes
 		}
 		board.AddComponent<recruitmain>();
 		roster.AddComponent<lineupmain>();
+		roster.AddComponent<lineupfaces>();
 		kickplayerbtn kick = On("kickplayerbtn").AddComponent<kickplayerbtn>();
 		kick.on = kick.off = roster;
 		kick.off2 = Engine.Find("profilecard");
@@ -87,6 +89,12 @@ public static partial class Scenes
 		// Training ground, training menus and the player profile.
 		GameObject ground = Off("training"), profile = Off("openprofile");
 		foreach (string bar in new[] { "conbar", "matchbar" }) new GameObject(bar).AddComponent<UISlider>();
+		// The energy bought shows a restore effect that goes out after a second.
+		for (int k = 1; k <= 3; k++)
+		{
+			GameObject restore = Off("conrestore" + k);
+			restore.AddComponent<turnoffdelay>().item = restore;
+		}
 		ground.AddComponent<newtrainmenu>();
 		ground.AddComponent<trainingcamp>();
 		profile.AddComponent<practicemain>();
@@ -114,6 +122,7 @@ public static partial class Scenes
 		}
 		ground.AddComponent<children>().items = heads.ToArray();
 		On("closetrainingbtn").AddComponent<closetrainingbtn>().closethis = ground;
+		On("goclubbtn").AddComponent<goclubbtn>().closemenu = ground;
 
 		// Coach screen, team toons, formation board and tactics panels.
 		GameObject coach = Off("skillbox");

@@ -119,4 +119,21 @@ public class AmbienceTests : Game
 		Assert.Equal(1f, Engine.Find("tree").transform.localScale.x);
 		Assert.DoesNotContain(Engine.sceneObjects, o => Walker(o) && o.activeSelf);
 	}
+
+	[Fact]
+	public void ThePlayerOnTheLawnRunsToHisBallAndStandsByIt()
+	{
+		Club();
+		clubdata.playerspeed1 = 6;
+		GameObject kicker = Engine.Find("lightplayer");
+		kicker.SetActive(false);
+		kicker.SetActive(true);
+		playeranimlight light = kicker.GetComponent<playeranimlight>();
+		Engine.Run(0.04f);
+		Assert.True(light.action);
+		Engine.Run(2f);
+		Assert.False(light.action);
+		Vector3 ball = light.ball.transform.localPosition;
+		Assert.Equal(new Vector3(ball.x, ball.y + 55f, 0f), kicker.transform.localPosition);
+	}
 }

@@ -297,6 +297,27 @@ public class MatchTests : Game
 	}
 
 	[Fact]
+	public void AFriendlyGoesStraightToTheTrainingGameAndASquadTooSmallForTheRosterIsTurnedBack()
+	{
+		ClubSquads();
+		clubdata.totalplayers = 2;
+		Engine.Find("gotoarenabtn").SendMessage("OnClick");
+		Engine.Step(0.02f);
+		Assert.Equal(Scenes.Club, Engine.loadedLevel);
+		Assert.Equal(7, clubmaster.popupcategory);
+		Assert.True(Engine.Find("storyevent").activeSelf);
+		clubdata.totalplayers = 3;
+		Engine.Find("pregame").SetActive(true);
+		Assert.InRange(scoremaster.arenatype, 8, 10);
+		Engine.Find("gotogamebtn").SendMessage("OnClick");
+		Assert.True(Engine.Find("traininggame").activeSelf);
+		Assert.False(Engine.Find("travelscreen").activeSelf || Engine.Find("pregame").activeSelf);
+		Engine.Step(0.02f);
+		Assert.Equal("fotbollsmatch", Engine.loadedLevel);
+		Assert.Equal(3, scoremaster.teamsize);
+	}
+
+	[Fact]
 	public void ACupGameIsPlayedAwayAndItsWinUpdatesTheGroupTable()
 	{
 		ClubSquads();

@@ -45,6 +45,20 @@ public class TeamTests : Game
 	}
 
 	[Fact]
+	public void TheTeamTreeShowsWhatTheTrainingCampUnlocksAndOffersTheNextTrainingBoost()
+	{
+		Roster();
+		(clubdata.trainboost, clubdata.practice1, clubdata.clubpoints) = (2, 5, 3);
+		Engine.Find("teamtree").SetActive(true);
+		Assert.True(Shown("skillicon2") && Shown("skillicon7") && Shown("lockicon3"));
+		Assert.False(Shown("lockicon1") || Shown("lockicon4") || Shown("skillicon3"));
+		Assert.Equal("3", Text("clubpts"));
+		Click("clubhousenav32");
+		Assert.True(Shown("treeunlockbtn32"));
+		Assert.Equal("2", Text("costpts"));
+	}
+
+	[Fact]
 	public void StaffHousesHireTheNextStaffMemberAndPointsOnlyTalentsNeedTheirPoints()
 	{
 		Roster();
@@ -106,6 +120,19 @@ public class TeamTests : Game
 	}
 
 	[Fact]
+	public void TheRosterAndTheTeamToonsShowEachPlayersFace()
+	{
+		Roster();
+		Engine.Find("lineupscript").SetActive(true);
+		Assert.Equal("toons/toon12/hair12", Engine.Find("player2bhair").GetComponent<UITexture>().mainTexture.name);
+		Engine.Find("teamtoons").SetActive(true);
+		Assert.True(Shown("toon2"));
+		Assert.False(Shown("toon3"));
+		Assert.Equal("toons/toon7/head7", Engine.Find("head1").GetComponent<UITexture>().mainTexture.name);
+		Assert.Equal("outfits/outfit" + clubdata.clubflag, Engine.Find("outfit2").GetComponent<UITexture>().mainTexture.name);
+	}
+
+	[Fact]
 	public void TrainingStartsFromThePlayersMenuAndSpendsEnergy()
 	{
 		Roster();
@@ -133,6 +160,38 @@ public class TeamTests : Game
 		Assert.Equal(200, clubdata.credits);
 		Assert.True(Shown("conrestore3"));
 		Engine.Run(3f);
+		Assert.False(Shown("conrestore3"));
+	}
+
+	[Fact]
+	public void EachTrainingShowsItsOwnFigureAndLeavingTheGroundSilencesIt()
+	{
+		Roster();
+		(clubdata.playertoon3, clubdata.playertoon4, clubdata.playertoon5, clubdata.totalplayers) = (20, 21, 22, 5);
+		(clubdata.playerenergy2, clubdata.playerenergy3, clubdata.playerenergy4) = (50, 50, 50);
+		GameObject ground = Engine.Find("training");
+		ground.SetActive(true);
+		Click("assigntrainbtn2_2_0");
+		Click("assigntrainbtn3_3_0");
+		Click("assigntrainbtn4_20_0");
+		Assert.Equal("学习已开始…", infotext.content);
+		Click("assigntrainbtn5_13_0");
+		Assert.Equal("球员正在休息…", infotext.content);
+		Assert.Equal((2, 3, 20, 1), (clubdata.playertrain2, clubdata.playertrain3, clubdata.playertrain4, clubdata.playerrest5));
+		Assert.Equal(45, clubdata.playerenergy4);
+		Assert.True(Shown("trainingspeed2") && Shown("trainingstamina3") && Shown("traininglearn4") && Shown("trainingrest5"));
+		Assert.False(Shown("trainingidle5"));
+		Assert.Equal("toons/toon21/head21", Engine.Find("head_traininglearn4").GetComponent<UITexture>().mainTexture.name);
+		Assert.Equal("toons/toon22/eyes22", Engine.Find("eyes_trainingrest5").GetComponent<UITexture>().mainTexture.name);
+		Engine.Run(3f);
+		Assert.True(Shown("soundrest"));
+		Click("closetrainingbtn");
+		Assert.False(ground.activeSelf || Shown("soundrest"));
+		ground.SetActive(true);
+		Engine.Find("kameran").transform.localPosition = new Vector3(0f, -1209f, 0f);
+		Click("goclubbtn");
+		Assert.False(ground.activeSelf);
+		Assert.Equal(new Vector3(0f, 0f, -100f), Engine.Find("kameran").transform.localPosition);
 	}
 
 	[Fact]

@@ -53,6 +53,28 @@ public class WorldTests : Game
 	}
 
 	[Fact]
+	public void ANewGameSwapsTheFlagOfTheRivalWhoSharesItAndEachDayMovesTheRegionsOn()
+	{
+		Scenes.clubflag = 15;
+		Club();
+		Scenes.clubflag = 1;
+		Assert.InRange(World().team1flag, 17, 29);
+		Assert.False(World().createworld);
+		Engine.Find("worldmap").SetActive(true);
+		Assert.Equal("flags/flag15", Picture("clubflag"));
+		int paths = worlddata.regionpath1 + worlddata.regionpath2;
+		Days(2);
+		Assert.True(worlddata.regionpath1 + worlddata.regionpath2 > paths);
+		foreach (string bubble in new[] { "bubble1", "bubble2", "bubble3", "bubble4" }) Engine.Find(bubble).SetActive(false);
+		Engine.Find("regen").SetActive(true);
+		Engine.Run(1.1f);
+		Assert.False(Shown("regen"));
+		Assert.True(Shown("bubble1") && Shown("bubble4"));
+		Assert.Equal(80f, Engine.Find("regentex1").transform.localPosition.y, 1);
+		Assert.Equal(0f, Engine.Find("regentex2").GetComponent<UITexture>().alpha, 2);
+	}
+
+	[Fact]
 	public void TheNationalLeagueOffersTheNextMatchOnlyInTheClubsOwnRegion()
 	{
 		Club();
@@ -112,6 +134,28 @@ public class WorldTests : Game
 		Assert.Equal(5, clubdata.ligaomgang);
 		Engine.Find("pretourgame4").SetActive(true);
 		Assert.Contains(clubdata.clubname, new[] { "p1name1", "p1name2", "p2name1", "p2name2" }.Select(Text));
+	}
+
+	[Fact]
+	public void AWonCupFinalPaysThePrizeAndOpensTheCupsEndingAndALostOneOnlyTheNews()
+	{
+		Club();
+		(clubdata.compstatus, clubdata.ligatyp, clubdata.ligaomgang, clubdata.tourwinner, clubdata.leftbracket7, clubdata.leftscore7) = (1, 1, 13, 2, 1, 2);
+		int credits = clubdata.credits;
+		Days();
+		Assert.Equal(credits + 1000, clubdata.credits);
+		Assert.Contains("地方杯的锦标赛冠军", Text("storytext"));
+		Assert.Equal((2, 20, 3), (clubdata.cupunlock1, clubdata.ligaomgang, clubdata.tourwinner));
+		Assert.True(Shown("tour1ending"));
+		Engine.Find("music").SetActive(false);
+		Click("closetourwin1");
+		Assert.False(Shown("tour1ending"));
+		Assert.True(Shown("music") && Shown("nature"));
+		(clubdata.ligaomgang, clubdata.tourwinner, clubdata.leftscore7, clubdata.rightscore7) = (13, 2, 0, 2);
+		Days();
+		Assert.Equal("决赛第2名！", Text("storytitle"));
+		Assert.Equal(2, clubdata.cupunlock1);
+		Assert.False(Shown("tour1ending"));
 	}
 
 	[Fact]
