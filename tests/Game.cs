@@ -71,5 +71,8 @@ public abstract class Game : IDisposable
 
 	protected static bool Shown(string name) { return Engine.Find(name).activeSelf; }
 
+	/// <summary>The path of the picture a scene object's texture shows.</summary>
+	protected static string Picture(string name) { return Engine.Find(name).GetComponent<UITexture>().mainTexture.name; }
+
 	protected static string Text(string label) { return Engine.Find(label).GetComponent<UILabel>().text; }
 }

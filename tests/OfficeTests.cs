@@ -25,7 +25,7 @@ public class OfficeTests : Game
 		Assert.True(Shown("staffbuilding2"));
 		Assert.False(Shown("staffbuilding3"));
 		Assert.True(Shown("factorybuilding"));
-		Assert.Equal("trainingcamps/trainingcamp3", Engine.Find("trainingtex").GetComponent<UITexture>().mainTexture.name);
+		Assert.Equal("trainingcamps/trainingcamp3", Picture("trainingtex"));
 	}
 
 	[Fact]

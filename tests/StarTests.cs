@@ -80,7 +80,7 @@ public class StarTests : Game
 			Assert.Equal(Field<string>(stars, "team" + team + "star"), Text("teamname" + row));
 			Assert.Equal(Field<string>(world, "team" + team + "name"), Text("clubname" + row));
 			Assert.Matches(@"^[\d.]+[kM]$", Text("skillvalue" + row));
-			Assert.Equal("flags/flag" + Field<int>(world, "team" + team + "flag"), Engine.Find("playerclub" + row).GetComponent<UITexture>().mainTexture.name);
+			Assert.Equal("flags/flag" + Field<int>(world, "team" + team + "flag"), Picture("playerclub" + row));
 		}
 	}
 

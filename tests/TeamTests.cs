@@ -36,7 +36,7 @@ public class TeamTests : Game
 		Assert.Equal("升级完成！", infotext.content);
 		Assert.Equal("1 / 5", Text("progresstext"));
 		Assert.EndsWith("+10% 训练经验 / 天", Text("desctext"));
-		Assert.Equal("trainingcamps/trainingcamp1", Engine.Find("upgradetex").GetComponent<UITexture>().mainTexture.name);
+		Assert.Equal("trainingcamps/trainingcamp1", Picture("upgradetex"));
 		Click("clubhousenav12");
 		Click("treeunlockbtn12");
 		Assert.Equal(1, clubdata.practice1);
@@ -124,12 +124,12 @@ public class TeamTests : Game
 	{
 		Roster();
 		Engine.Find("lineupscript").SetActive(true);
-		Assert.Equal("toons/toon12/hair12", Engine.Find("player2bhair").GetComponent<UITexture>().mainTexture.name);
+		Assert.Equal("toons/toon12/hair12", Picture("player2bhair"));
 		Engine.Find("teamtoons").SetActive(true);
 		Assert.True(Shown("toon2"));
 		Assert.False(Shown("toon3"));
-		Assert.Equal("toons/toon7/head7", Engine.Find("head1").GetComponent<UITexture>().mainTexture.name);
-		Assert.Equal("outfits/outfit" + clubdata.clubflag, Engine.Find("outfit2").GetComponent<UITexture>().mainTexture.name);
+		Assert.Equal("toons/toon7/head7", Picture("head1"));
+		Assert.Equal("outfits/outfit" + clubdata.clubflag, Picture("outfit2"));
 	}
 
 	[Fact]
@@ -148,7 +148,7 @@ public class TeamTests : Game
 		Assert.Equal("脚法训练已开始…", infotext.content);
 		Assert.False(Shown("trainmenu1"));
 		Assert.True(Shown("trainingkick1") && Shown("soundkick"));
-		Assert.Equal("toons/toon7/head7", Engine.Find("head_trainingkick1").GetComponent<UITexture>().mainTexture.name);
+		Assert.Equal("toons/toon7/head7", Picture("head_trainingkick1"));
 		Engine.Run(6f);
 		Engine.Find("trainmenu1").SetActive(true);
 		Click("assigntrainbtn1_0_3");
@@ -181,8 +181,8 @@ public class TeamTests : Game
 		Assert.Equal(45, clubdata.playerenergy4);
 		Assert.True(Shown("trainingspeed2") && Shown("trainingstamina3") && Shown("traininglearn4") && Shown("trainingrest5"));
 		Assert.False(Shown("trainingidle5"));
-		Assert.Equal("toons/toon21/head21", Engine.Find("head_traininglearn4").GetComponent<UITexture>().mainTexture.name);
-		Assert.Equal("toons/toon22/eyes22", Engine.Find("eyes_trainingrest5").GetComponent<UITexture>().mainTexture.name);
+		Assert.Equal("toons/toon21/head21", Picture("head_traininglearn4"));
+		Assert.Equal("toons/toon22/eyes22", Picture("eyes_trainingrest5"));
 		Engine.Run(3f);
 		Assert.True(Shown("soundrest"));
 		Click("closetrainingbtn");
@@ -249,7 +249,7 @@ public class TeamTests : Game
 		Engine.Find("skillbox").SetActive(true);
 		Assert.Equal("王伟", Text("playernick"));
 		Assert.True(Shown("marker1"));
-		Assert.Equal("toons/toon7/head7", Engine.Find("head_skillboxbody").GetComponent<UITexture>().mainTexture.name);
+		Assert.Equal("toons/toon7/head7", Picture("head_skillboxbody"));
 	}
 
 	[Fact]
@@ -285,7 +285,7 @@ public class TeamTests : Game
 		Assert.Equal("李雷", Text("playername"));
 		Assert.Equal("$3.75k", Text("playervalue"));
 		Assert.Equal(clubdata.clubname, Text("myclubname"));
-		Assert.Equal("toons/toon12/head12", Engine.Find("head_sellplayertoon").GetComponent<UITexture>().mainTexture.name);
+		Assert.Equal("toons/toon12/head12", Picture("head_sellplayertoon"));
 		Click("confirmsellbtn");
 		Assert.Equal(15, clubdata.curoperation);
 		Assert.Equal("李雷", clubmaster.tempstring1);

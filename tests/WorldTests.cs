@@ -8,8 +8,6 @@ public class WorldTests : Game
 
 	static object Value(object source, string field) { return source.GetType().GetField(field).GetValue(source); }
 
-	static string Picture(string name) { return Engine.Find(name).GetComponent<UITexture>().mainTexture.name; }
-
 	[Fact]
 	public void ARegionButtonOpensItsTopPlayersAndItsNationalRosterLedByTheBestStar()
 	{
