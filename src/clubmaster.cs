@@ -1000,6 +1000,11 @@ public class clubmaster : MonoBehaviour {
 		if (clubdata.today > 6) {
 	        clubdata.today = 0;
 	        clubdata.week++;
+			// Story 2's last goal is going on to the next week, while no formation is asked for.
+			if (clubdata.story == 2 && clubdata.unlockform == 0 && clubdata.goal4 == 0) {
+				clubdata.goal4++;
+				clubmaster.messagetrigger = 3;
+			}
 		}
 	}
 	/// <summary>

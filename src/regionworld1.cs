@@ -29,6 +29,11 @@ public class regionworld1 : MonoBehaviour {
     void OnEnable(){
         // The club name is read from clubdata each time, so a renamed club shows the new name.
         ourteam.text = clubdata.clubname;
+		// Story 6's second goal is opening the world map.
+		if(clubdata.story == 6 && clubdata.goal2 == 0){
+		  clubdata.goal2 +=1;
+		  clubmaster.messagetrigger = 3;
+		}
 		
 		//Darfield
         curflag = worldmaster.GetComponent<worlddata>().team1flag;

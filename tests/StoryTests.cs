@@ -110,4 +110,32 @@ public class StoryTests : Game
 		Assert.Equal(credits + fee, clubdata.credits);
 		Assert.Equal("转会协议完成！", Text("storytitle"));
 	}
+
+	[Fact]
+	public void StoryTwoEndsAtTheFirstWeekTurnAndTheWorldMapMeetsStorySixsGoalOnce()
+	{
+		Club();
+		Open("clubhouse");
+		Open("lineupscript");
+		Days(1);
+		clubdata.goal1 = clubdata.goal2 = clubdata.goal3 = 1;
+		Days(5);
+		Assert.Equal(2, clubdata.story);
+		Assert.Equal(0, clubdata.goal4);
+		Days(1);
+		Assert.Equal(3, clubdata.story);
+		Assert.Equal("俱乐部目标达成！", Text("storytitle"));
+		Engine.Find("storyevent").SendMessage("OnClick");
+		Engine.Step(0.02f);
+		Assert.Equal("教程：开始训练…", Text("storytitle"));
+
+		clubdata.story = 6;
+		Engine.Find("taskmsg").SetActive(false);
+		Open("regionworld1");
+		Engine.Step(0.02f);
+		Assert.True(Shown("taskmsg"));
+		Engine.Find("regionworld1").SetActive(false);
+		Open("regionworld1");
+		Assert.Equal(1, clubdata.goal2);
+	}
 }
