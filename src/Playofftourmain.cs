@@ -258,11 +258,6 @@ private string curteamname;
       // bracket numbers first.
       if (clubdata.ligaomgang > 4)
       {
-       // startplayoff also resets playerquarter, playersemi and playerfinal, and may set
-       // ligaomgang to 14 when the player's club is not in the first-round rows, which changes
-       // which blocks below run.
-       startplayoff();
-       
        // Semifinal and final rows stay covered until their earlier round is complete; the
        // round-completion blocks below uncover them again.
        p5hide1.SetActive(true);
@@ -329,6 +324,11 @@ private string curteamname;
     //8F    
         }
         
+       // After the preset bracket numbers of types 1-3, so that a cup's first opening finds the club.
+       // startplayoff also resets playerquarter, playersemi and playerfinal, and may set
+       // ligaomgang to 14 when the player's club is not in the first-round rows, which changes
+       // which blocks below run.
+       startplayoff();
         
         
         

@@ -23,7 +23,9 @@ public class retrytourbtn : MonoBehaviour {
 			clubdata.activelog1 = 12;
 			clubdata.compstatus = 1;
 			clubdata.tourwinner = 1;
-			clubdata.ligaomgang = 0;
+			// Cups 1-3 have no group stage: cups 1 and 2 start at the semifinal (stage 8), cup 3 at
+			// the quarterfinal (stage 5), where the bracket and the match results take them up.
+			clubdata.ligaomgang = 8;
 			clubdata.homearena = 1;
 			// Random.Range with int arguments excludes the upper bound, so this draws from 1 to
 			// 20.
@@ -45,7 +47,7 @@ public class retrytourbtn : MonoBehaviour {
 			clubdata.activelog1 = 12;
 			clubdata.compstatus = 2;
 			clubdata.tourwinner = 1;
-			clubdata.ligaomgang = 0;
+			clubdata.ligaomgang = 8;
 			clubdata.homearena = 1;
 			clubdata.rightbracket = Random.Range (1,21);
 			clubdata.ligatyp = 2;
@@ -66,7 +68,7 @@ public class retrytourbtn : MonoBehaviour {
 			clubdata.compstatus = 3;
 			// Cups 3 and 4 start with tourwinner 0, while cups 1 and 2 start with 1.
 			clubdata.tourwinner = 0;
-			clubdata.ligaomgang = 0;
+			clubdata.ligaomgang = 5;
 			clubdata.homearena = 1;
 			clubdata.rightbracket = Random.Range (1,21);
 			clubdata.ligatyp = 3;

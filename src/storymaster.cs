@@ -413,11 +413,27 @@ public class storymaster : MonoBehaviour {
 	/// <summary>
 	/// Closing sets the category back to 0, the chapter news, so a popup opened without a category
 	/// shows the next chapter. A closed quest (10) asks clubmaster to open that news at once
-	/// (messagetrigger 4).
+	/// (messagetrigger 4). A category the popup queued is handled first: 51, 54 and 61 open cups 1,
+	/// 3 and 4 (cupunlock1 1, 4, 6), 53 and 56 give four and five a side (rostersize 1, 2).
 	/// </summary>
 	void OnDisable () {
 		if (clubmaster.popupcategory == 10) {
 			clubmaster.messagetrigger = 4;
+		}
+		if (clubmaster.popupcategory == 51) {
+			clubdata.cupunlock1 = 1;
+		}
+		if (clubmaster.popupcategory == 54) {
+			clubdata.cupunlock1 = 4;
+		}
+		if (clubmaster.popupcategory == 61) {
+			clubdata.cupunlock1 = 6;
+		}
+		if (clubmaster.popupcategory == 53) {
+			clubdata.rostersize = 1;
+		}
+		if (clubmaster.popupcategory == 56) {
+			clubdata.rostersize = 2;
 		}
 		clubmaster.popupcategory = 0;
 	}
@@ -2580,7 +2596,7 @@ public class storymaster : MonoBehaviour {
 	/// <summary>
 	/// Shows the message for the current chapter and then advances the chapter. Each popup
 	/// therefore moves the story on by exactly one chapter. Some chapters also set popupcategory to
-	/// a category no handler has; closing the popup sets it back to 0.
+	/// queue the next popup.
 	/// </summary>
 	void earlygame () {
 		title = "...";

@@ -156,6 +156,84 @@ public class WorldTests : Game
 		Assert.False(Shown("tour1ending"));
 	}
 
+	/// <summary>A chapter's news opened and closed, and the cup it opens entered from the team events.</summary>
+	static void EnterCupAfterNews(int chapter, string title, string cup)
+	{
+		clubdata.chapter = chapter;
+		Open("storyevent");
+		Assert.Equal(title, Text("storytitle"));
+		Click("storyevent");
+		Engine.Find("teameventparent").SetActive(true);
+		Assert.Equal(cup, Text("cupname"));
+		Click("retrytourbtn");
+	}
+
+	/// <summary>A cup match day: the menu's cup button, the bracket looked at and closed, the pre-match
+	/// screen against the bracket's opponent, and a win's summary.</summary>
+	static void WinCupMatch(string opponent)
+	{
+		Menu();
+		Assert.True(Shown("pretour1btn"));
+		Open("pretourgame1");
+		string name = Text(opponent);
+		Assert.DoesNotContain(name, new[] { null, "", "待定" });
+		Click("tourclosebtn1");
+		Open("pregame");
+		Assert.Equal(name, Text("lagnamngames2"));
+		clubmaster.tempvalue7 = 1;
+		Open("gamesummary");
+		Engine.Find("gamesummary").SetActive(false);
+		Engine.Find("pregame").SetActive(false);
+	}
+
+	[Fact]
+	public void TheChapter6NewsOpensCup1WhoseSemifinalAndFinalAreWonAgainstTheBracketsOpponentsAndCup2IsOffered()
+	{
+		Club();
+		// The arena upgraded and a squad of three: no document (arena, contracts) hides the match buttons.
+		clubdata.upgrade7 = 1;
+		clubdata.playertoon1 = clubdata.playertoon2 = clubdata.playertoon3 = 1;
+		EnterCupAfterNews(6, "已报名参加地方杯", "地方杯");
+		Assert.Equal(clubdata.clubname, Text("p5name1"));
+		Click("tourclosebtn1");
+		Days(2);
+		WinCupMatch("p5name2");
+		Days();
+		Open("pretourgame1");
+		Assert.Equal(clubdata.clubname, Text("p7name1"));
+		Click("tourclosebtn1");
+		Assert.Equal("获得晋级决赛资格！", Text("storytitle"));
+		Days();
+		WinCupMatch("p7name2");
+		Days();
+		Assert.Contains("地方杯的锦标赛冠军", Text("storytext"));
+		Days();
+		Engine.Find("teameventparent").SetActive(true);
+		Assert.Equal("地区杯", Text("cupname"));
+	}
+
+	[Fact]
+	public void ClosingTheNewsOfAWonCupOrOfChapter8GivesALargerSideOrTheNextCup()
+	{
+		Club();
+		(clubdata.compstatus, clubdata.ligatyp, clubdata.ligaomgang, clubdata.tourwinner, clubdata.leftbracket7, clubdata.leftscore7) = (2, 2, 13, 2, 1, 2);
+		Days();
+		Assert.Contains("地区杯的锦标赛冠军", Text("storytext"));
+		Click("storyevent");
+		Assert.Equal(1, clubdata.rostersize);
+		Days();
+		EnterCupAfterNews(8, "报名参加4v4挑战者杯…", "挑战者杯");
+		Assert.Equal((5, 2), (clubdata.ligaomgang, clubdata.curopponent));
+		Assert.Equal(clubdata.clubname, Text("p1name1"));
+		(clubdata.ligaomgang, clubdata.tourwinner, clubdata.leftbracket7, clubdata.leftscore7) = (13, 2, 1, 2);
+		Days();
+		Assert.Contains("挑战者杯的锦标赛冠军", Text("storytext"));
+		Click("storyevent");
+		Days();
+		Engine.Find("teameventparent").SetActive(true);
+		Assert.Equal("国际杯", Text("cupname"));
+	}
+
 	[Fact]
 	public void ArrangingAnOfferedFriendlyOpensThePreMatchScreenAndStopsNewOffers()
 	{
