@@ -24,8 +24,16 @@ public static partial class Scenes
 		saveuimsg saved = Engine.Find("saveduitext").GetComponent<saveuimsg>();
 		saved.thing = saved.gameObject;
 
-		// The contract documents 1-5: send the offer (1), raise (2) or lower (3) the pay.
-		for (int dealnr = 1; dealnr <= 3; dealnr++) On("negotiatebtn" + dealnr).AddComponent<negotiatebtn>().dealnr = dealnr;
+		// The contract window of documents 1-5, with the pay offered: send the offer (1), raise (2) or
+		// lower (3) the pay. The document window of 10 and 11, whose send button signs it.
+		GameObject contract = Off("contractwindow"), document = Off("documentwindow");
+		GameObject[] talk = { Off("negotiatebtn1"), Off("negotiatebtn2"), Off("negotiatebtn3"), Off("paylabel") };
+		for (int dealnr = 1; dealnr <= 3; dealnr++) talk[dealnr - 1].AddComponent<negotiatebtn>().dealnr = dealnr;
+		talk[3].AddComponent<UILabel>();
+		contract.AddComponent<children>().items = talk;
+		GameObject send = Off("docsendbtn");
+		send.AddComponent<negotiatebtn>().dealnr = 1;
+		document.AddComponent<children>().items = new[] { send };
 
 		// Document 13: the loan window with its three loans; clubmaster shows the third only in deep debt.
 		GameObject loans = Off("loanwindow");
@@ -35,6 +43,8 @@ public static partial class Scenes
 			loan.loanid = id;
 			loan.thiswindow = loans;
 		}
+		// The menu's sign button opens the window of the waiting document.
+		On("signdocbtn").AddComponent<signdocbtn>();
 
 		// The arena window: its buttons are named by arenamain; the seat button, whose icons are set
 		// when it is shown, follows the window on and off.

@@ -22,6 +22,8 @@ public static class Program
 		{
 			Day();
 			Show();
+			if (clubdata.signdocument > 0) Sign();
+			if (clubdata.signdocument == 88) Challenge();
 			if (clubdata.entercomp > 0 && clubdata.signdocument == 0) Match();
 		}
 		return Engine.errors.Count == 0 ? 0 : 1;
@@ -37,6 +39,53 @@ public static class Program
 		screen.SetActive(false);
 		screen.SetActive(true);
 		Engine.Run(7f);
+	}
+
+	/// <summary>A day when a document waits: the player opens the menu, presses the sign button and
+	/// signs the document (a contract at its demand, the lease, the sponsor, the first loan for debt),
+	/// until the menu shows no sign button or the document stays.</summary>
+	static void Sign()
+	{
+		for (int doc = 0; doc != clubdata.signdocument; )
+		{
+			Engine.Find("storyevent").SetActive(false);
+			Menu();
+			if (!Engine.Find("signdocbtn").activeSelf) return;
+			doc = clubdata.signdocument;
+			Click("signdocbtn");
+			foreach (string[] window in new[] { new[] { "contractwindow", "negotiatebtn1" }, new[] { "documentwindow", "docsendbtn" }, new[] { "loanwindow", "loan1btn" } })
+				if (Engine.Find(window[0]).activeSelf)
+				{
+					Console.WriteLine("签署文件 " + doc);
+					if (doc < 6) Label("paylabel");
+					Click(window[1]);
+				}
+			Engine.Step(0.02f);
+			Popup();
+		}
+	}
+
+	/// <summary>A challenge (document 88), which also holds the next day: the player opens it as the
+	/// menu's challenge button would, accepts the friendly and plays it.</summary>
+	static void Challenge()
+	{
+		Engine.Find("friendlymaster").SetActive(true);
+		Click("instantfriendlybtn");
+		Match();
+	}
+
+	/// <summary>Opens the game menu, closing it first when it is open.</summary>
+	public static void Menu()
+	{
+		if (Engine.Find("Gamemenuup").activeSelf) Click("Gamemenuup");
+		Click("Gamemenudown");
+	}
+
+	/// <summary>Clicks a scene button and plays a frame, as NGUI delivers the click.</summary>
+	public static void Click(string name)
+	{
+		Engine.Find(name).SendMessage("OnClick");
+		Engine.Step(0.02f);
 	}
 
 	/// <summary>A match day: the pre-match screen, the match button, the travel, the match played
@@ -62,6 +111,11 @@ public static class Program
 		Console.WriteLine("---- " + clubdata.clubname + " ----");
 		foreach (string name in new[] { "mydays", "mycash", "myfans", "mypoints", "green", "red", "weektext", "activity1", "activity2", "activity3", "goal1", "goal2", "goal3", "goal4" })
 			Label(name);
+		Popup();
+	}
+
+	static void Popup()
+	{
 		if (Engine.Find("storyevent").activeSelf) { Label("storytitle"); Label("storytext"); }
 	}
 

@@ -54,18 +54,10 @@ public abstract class Game : IDisposable
 	}
 
 	/// <summary>Clicks a scene button and plays a frame, as NGUI delivers the click.</summary>
-	protected static void Click(string name)
-	{
-		Engine.Find(name).SendMessage("OnClick");
-		Engine.Step(0.02f);
-	}
+	protected static void Click(string name) { Program.Click(name); }
 
 	/// <summary>Opens the game menu, closing it first when it is open.</summary>
-	protected static void Menu()
-	{
-		if (Shown("Gamemenuup")) Click("Gamemenuup");
-		Click("Gamemenudown");
-	}
+	protected static void Menu() { Program.Menu(); }
 
 	protected static void Open(string name) { Engine.Find(name).SetActive(true); }
 

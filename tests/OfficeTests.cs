@@ -175,6 +175,75 @@ public class OfficeTests : Game
 	}
 
 	[Fact]
+	public void SigningTheMayorsLeaseOpensTheArenaAndItsRentIsBilled()
+	{
+		Club();
+		clubdata.chapter = 4;
+		clubdata.days = 7;
+		clubdata.arenaseats = 10;
+		Open("storyevent");
+		Engine.Find("storyevent").SetActive(false);
+		Menu();
+		Assert.False(Shown("arenabtn"));
+		Click("signdocbtn");
+		Assert.True(Shown("docsendbtn"));
+		Assert.False(Shown("contractwindow"));
+		Click("docsendbtn");
+		Assert.Equal(1, clubdata.upgrade7);
+		Assert.Equal(0, clubdata.signdocument);
+		Assert.False(Shown("documentwindow"));
+		Assert.Equal("赛场已解锁！", Text("storytitle"));
+		Menu();
+		Assert.True(Shown("arenabtn"));
+		Days(7);
+		Assert.Equal("你已支付账单！", Text("storytitle"));
+		Assert.Equal(-(15 + 10 * 5), clubdata.credits);
+	}
+
+	[Fact]
+	public void SigningTheMonthsSponsorSetsTheDealAndTheMonthsContractComesUpNext()
+	{
+		Club();
+		clubdata.playertoon1 = 1;
+		clubdata.playercost1 = 20;
+		clubdata.credits = 2000;
+		clubdata.week = 5;
+		clubdata.fans = 300;
+		Days();
+		Engine.Find("storyevent").SetActive(false);
+		Menu();
+		Assert.Equal(11, clubdata.signdocument);
+		Click("signdocbtn");
+		Click("docsendbtn");
+		Assert.Equal(1, clubdata.sponsordeal);
+		Assert.Equal(clubdata.fans, clubdata.sponsorcash);
+		Assert.Equal("赞助协议已接受！", Text("storytitle"));
+		Assert.Contains("本地面包店", Text("storytext"));
+		Menu();
+		Assert.Equal(1, clubdata.signdocument);
+		Click("signdocbtn");
+		Assert.True(Shown("contractwindow"));
+		Assert.Equal("$170 / 周", Text("paylabel"));
+	}
+
+	[Fact]
+	public void TheSendButtonWithNoDocumentWaitingChangesNothing()
+	{
+		Club();
+		Open("documentwindow");
+		Click("docsendbtn");
+		Assert.Equal(0, clubdata.upgrade7 + clubdata.sponsordeal);
+		Assert.True(Shown("documentwindow"));
+		clubdata.playertoon1 = 1;
+		clubdata.playercost1 = 100;
+		clubdata.playercon1 = 1;
+		Menu();
+		Engine.Run(0.1f);
+		Assert.Equal(1, clubdata.signdocument);
+		Assert.Equal(1, clubdata.playercon1);
+	}
+
+	[Fact]
 	public void TheArenaWindowShowsTheRentedArena()
 	{
 		Club();

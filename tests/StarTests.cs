@@ -5,11 +5,7 @@ using Xunit;
 public class ContractTests : Game
 {
 	/// <summary>Presses the document's send (1), raise (2) or lower (3) button.</summary>
-	static void Press(int dealnr)
-	{
-		Engine.Find("negotiatebtn" + dealnr).SendMessage("OnClick");
-		Engine.Step(0.02f);
-	}
+	static void Press(int dealnr) { Click("negotiatebtn" + dealnr); }
 
 	[Fact]
 	public void AContractRaisedByANewMonthIsSignedAtTheOfferedPay()
@@ -25,6 +21,7 @@ public class ContractTests : Game
 		clubdata.signdocument = 0; // the month's own document 11 is closed by code outside this job
 		Menu();
 		Assert.Equal(1, clubdata.signdocument);
+		Click("signdocbtn");
 		Press(2);
 		Assert.Equal("$187 / 周", Text("paylabel"));
 		Press(1);
@@ -34,6 +31,7 @@ public class ContractTests : Game
 		Assert.Equal(2, clubdata.activelog2);
 		Assert.Equal("合约已签署！", infotext.content);
 		Assert.True(Engine.Find("greenmsg").activeSelf);
+		Assert.False(Shown("contractwindow"));
 	}
 
 	[Fact]
@@ -44,6 +42,7 @@ public class ContractTests : Game
 		clubdata.playercost2 = 100;
 		clubdata.playercon2 = 1;
 		Menu();
+		Click("signdocbtn");
 		Press(3);
 		Press(1);
 		Assert.Equal(1, clubdata.playercon2);
