@@ -21,7 +21,10 @@ public static partial class Scenes
 	/// the player's head clickplayerbtn{i} (headtoon) that opens the profile openprofile (practicemain,
 	/// showfamescore), the close button closetrainingbtn, the energy's restore effects conrestore1..3
 	/// (turnoffdelay) and the button back to the club view goclubbtn.
-	/// Coach screen skillbox (skillparent, skillboxfaces) with its portrait skillboxbody; the team
+	/// Coach screen skillbox (skillparent, skillboxfaces) with its portrait skillboxbody, its player
+	/// buttons skillplayerselect1..5 and the skill point buttons skillpointbtn0 (special level),
+	/// skillpointbtn1..4 (a perk to pick, shown with noperk) and skillpointbtn5 (the perk's level,
+	/// shown with perkactive); the team
 	/// toons (playertexes); the board tactics (tacticsmaster) with its figures tacticsplayer1..5, the
 	/// formation panel custommain and the tactics panel customtactics (customtacticfaces).
 	/// Transfer list skillboxmaster (sellplayermain) with the selectors sellplayerselect1..5, the
@@ -126,11 +129,24 @@ public static partial class Scenes
 
 		// Coach screen, team toons, formation board and tactics panels.
 		GameObject coach = Off("skillbox");
-		coach.AddComponent<skillparent>();
+		skillparent coaching = coach.AddComponent<skillparent>();
 		coach.AddComponent<skillboxfaces>();
 		skillboxbody portrait = Dress(Off("skillboxbody").AddComponent<skillboxbody>());
 		portrait.skillboxmaster = coach;
-		coach.AddComponent<children>().items = new[] { portrait.gameObject };
+		Selectors<skillplayerselect>(coaching);
+		GameObject[] spend = new GameObject[6];
+		for (int k = 0; k <= 5; k++)
+		{
+			skillpointbtn point = Off("skillpointbtn" + k).AddComponent<skillpointbtn>();
+			point.perknr = k;
+			point.skillboxparent = coach;
+			spend[k] = point.gameObject;
+		}
+		coaching.noperk.SetActive(false);
+		coaching.perkactive.SetActive(false);
+		coaching.noperk.AddComponent<children>().items = spend[1..5];
+		coaching.perkactive.AddComponent<children>().items = new[] { spend[5] };
+		coach.AddComponent<children>().items = new[] { portrait.gameObject, spend[0] };
 		Off("teamtoons").AddComponent<playertexes>();
 		tacticsmaster tactics = Off("tactics").AddComponent<tacticsmaster>();
 		(tactics.player1, tactics.player2, tactics.player3, tactics.player4, tactics.player5) =
@@ -141,16 +157,7 @@ public static partial class Scenes
 		panel.AddComponent<customtacticfaces>();
 
 		// Transfer list and the offer's figure.
-		sellplayermain list = sale.AddComponent<sellplayermain>();
-		GameObject[] selectors = new GameObject[5];
-		for (int i = 1; i <= 5; i++)
-		{
-			sellplayerselect select = Off("sellplayerselect" + i).AddComponent<sellplayerselect>();
-			select.clickid = i;
-			select.skillboxparent = sale;
-			selectors[i - 1] = select.gameObject;
-		}
-		(list.player1x, list.player2x, list.player3x, list.player4x, list.player5x) = (selectors[0], selectors[1], selectors[2], selectors[3], selectors[4]);
+		Selectors<sellplayerselect>(sale.AddComponent<sellplayermain>());
 		sellplayertoon toon = Dress(Off("sellplayertoon").AddComponent<sellplayertoon>());
 		sellplayerfame fame = Off("sellplayerfame").AddComponent<sellplayerfame>();
 		sale.AddComponent<children>().items = new[] { toon.gameObject, fame.gameObject };
@@ -159,6 +166,19 @@ public static partial class Scenes
 		GameObject accept = Off("acceptsellbtn");
 		accept.AddComponent<acceptsellbtn>().off = Engine.Find("teamoffer");
 		Engine.Find("teamoffer").AddComponent<children>().items = new[] { offered.gameObject, accept };
+	}
+
+	/// <summary>A screen's player buttons T1..T5, its script's fields player1x..player5x: each has its
+	/// clickid and the screen as skillboxparent.</summary>
+	static void Selectors<T>(Component screen) where T : Component, new()
+	{
+		for (int i = 1; i <= 5; i++)
+		{
+			T select = Off(typeof(T).Name + i).AddComponent<T>();
+			typeof(T).GetField("clickid").SetValue(select, i);
+			typeof(T).GetField("skillboxparent").SetValue(select, screen.gameObject);
+			screen.GetType().GetField("player" + i + "x").SetValue(screen, select.gameObject);
+		}
 	}
 
 	/// <summary>One button of a player's training menu: it closes the menu, switches the idle figure

@@ -641,6 +641,8 @@ public class clubmaster : MonoBehaviour {
 				this.newspop = 1;
 			}
 		}
+		// The day's training comes after the other pop-ups, so the idle warning hides none of them.
+		this.trainingday();
 		if (this.newspop == 0) {
 			this.activity.SetActive(true);
 		}
@@ -651,6 +653,81 @@ public class clubmaster : MonoBehaviour {
 		audio.Play();
 		this.newdaytrigger();
 		this.updatecash = true;
+	}
+	/// <summary>
+	/// The day's training of each player on the roster. A resting player gets back 10 energy and a
+	/// tenth of the rest bonus the club stats show (relax centre and fitness coaches). A training
+	/// player with the day's energy, 5 a level of intensity (1-4; learning 1), pays it and gains 10
+	/// training experience a level of intensity, 10% more for each level of practice1, practice2
+	/// and trainboost; one short of it does not train that day. A player with neither raises the
+	/// idle pop-up (11) on a day with no other pop-up, once the menu shows the practice button
+	/// (chapter 2, the formation or day 11).
+	/// </summary>
+	private void trainingday() {
+		this.restbonus = 0;
+		if (clubdata.relaxcenter1 > 0) {
+			this.restbonus = 50 + 50 * clubdata.relaxcenter1;
+		}
+		this.restbonus = this.restbonus + 10 * clubdata.staff4;
+		bool idle = false;
+		idle |= this.trainplayer(clubdata.playertoon1, clubdata.playertrain1, clubdata.playerrest1, ref clubdata.playerenergy1, ref clubdata.playerexp1, ref clubdata.playerkick1, ref clubdata.playerspeed1, ref clubdata.playersta1, ref clubdata.playerbody1, ref clubdata.playermatchexp1, ref clubdata.playerskillpts1);
+		idle |= this.trainplayer(clubdata.playertoon2, clubdata.playertrain2, clubdata.playerrest2, ref clubdata.playerenergy2, ref clubdata.playerexp2, ref clubdata.playerkick2, ref clubdata.playerspeed2, ref clubdata.playersta2, ref clubdata.playerbody2, ref clubdata.playermatchexp2, ref clubdata.playerskillpts2);
+		idle |= this.trainplayer(clubdata.playertoon3, clubdata.playertrain3, clubdata.playerrest3, ref clubdata.playerenergy3, ref clubdata.playerexp3, ref clubdata.playerkick3, ref clubdata.playerspeed3, ref clubdata.playersta3, ref clubdata.playerbody3, ref clubdata.playermatchexp3, ref clubdata.playerskillpts3);
+		idle |= this.trainplayer(clubdata.playertoon4, clubdata.playertrain4, clubdata.playerrest4, ref clubdata.playerenergy4, ref clubdata.playerexp4, ref clubdata.playerkick4, ref clubdata.playerspeed4, ref clubdata.playersta4, ref clubdata.playerbody4, ref clubdata.playermatchexp4, ref clubdata.playerskillpts4);
+		idle |= this.trainplayer(clubdata.playertoon5, clubdata.playertrain5, clubdata.playerrest5, ref clubdata.playerenergy5, ref clubdata.playerexp5, ref clubdata.playerkick5, ref clubdata.playerspeed5, ref clubdata.playersta5, ref clubdata.playerbody5, ref clubdata.playermatchexp5, ref clubdata.playerskillpts5);
+		if (idle && this.newspop == 0 && (clubdata.chapter > 1 || clubdata.unlockform > 0 || clubdata.days > 10)) {
+			clubmaster.popupcategory = 11;
+			this.storyevent.SetActive(true);
+			this.newspop = 1;
+		}
+	}
+	/// <summary>
+	/// One player's training day; true when he has neither a training nor rest. As with match
+	/// experience, 30 training experience raise the trained figure by 1, up to 20, and start again
+	/// from 0; learning (20) gains match experience instead, whose 30 give a skill point.
+	/// </summary>
+	private bool trainplayer(int toon, int train, int rest, ref int energy, ref int exp, ref int kick, ref int speed, ref int sta, ref int body, ref int matchexp, ref int skillpts) {
+		if (toon == 0) {
+			return false;
+		}
+		if (rest == 1) {
+			energy = energy + 10 + this.restbonus / 10;
+			if (energy > 100) {
+				energy = 100;
+			}
+			return false;
+		}
+		if (train == 0) {
+			return true;
+		}
+		// Training 1-4 is intensity 1, 5-8 intensity 2, 9-12 intensity 3 and 15-18 intensity 4.
+		int intensity = train > 14 ? 4 : (train + 3) / 4;
+		if (train == 20) {
+			intensity = 1;
+		}
+		if (energy < 5 * intensity) {
+			return false;
+		}
+		energy -= 5 * intensity;
+		int gain = intensity * (10 + clubdata.practice1 + clubdata.practice2 + clubdata.trainboost);
+		if (train == 20) {
+			matchexp += gain;
+			if (matchexp >= 30) {
+				skillpts++;
+				matchexp = 0;
+			}
+			return false;
+		}
+		exp += gain;
+		if (exp >= 30) {
+			exp = 0;
+			int figure = train > 14 ? train - 14 : (train - 1) % 4 + 1;
+			if (figure == 1 && kick < 20) { kick++; }
+			if (figure == 2 && speed < 20) { speed++; }
+			if (figure == 3 && sta < 20) { sta++; }
+			if (figure == 4 && body < 20) { body++; }
+		}
+		return false;
 	}
 	/// <summary>
 	/// Monthly contract demands. The thresholds add up: each credits level that is passed adds its

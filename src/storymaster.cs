@@ -424,7 +424,7 @@ public class storymaster : MonoBehaviour {
 
 	/// <summary>
 	/// Names a player who has neither training nor rest assigned. A slot counts as idle when it
-	/// holds a player (playertoon &gt; 0) and its playertrain value is 0.
+	/// holds a player (playertoon &gt; 0) and its playertrain and playerrest values are 0.
 	/// </summary>
 	void playeridlewarning () {
 		// Defaults of 1 keep empty roster slots from being flagged as idle.
@@ -436,11 +436,11 @@ public class storymaster : MonoBehaviour {
 		// A later idle slot overwrites playerid, so the highest-numbered idle player is the one
 		// named. playerid is a field that is never reset here, so if no slot is idle it keeps its
 		// value from an earlier call.
-		if (clubdata.playertoon1 > 0) {training1 = clubdata.playertrain1; if (training1 == 0) {playerid = 1;} }
-		if (clubdata.playertoon2 > 0) {training2 = clubdata.playertrain2; if (training2 == 0) {playerid = 2;} }
-		if (clubdata.playertoon3 > 0) {training3 = clubdata.playertrain3; if (training3 == 0) {playerid = 3;} }
-		if (clubdata.playertoon4 > 0) {training4 = clubdata.playertrain4; if (training4 == 0) {playerid = 4;} }
-		if (clubdata.playertoon5 > 0) {training5 = clubdata.playertrain5; if (training5 == 0) {playerid = 5;} }
+		if (clubdata.playertoon1 > 0) {training1 = clubdata.playertrain1; if (training1 == 0 && clubdata.playerrest1 == 0) {playerid = 1;} }
+		if (clubdata.playertoon2 > 0) {training2 = clubdata.playertrain2; if (training2 == 0 && clubdata.playerrest2 == 0) {playerid = 2;} }
+		if (clubdata.playertoon3 > 0) {training3 = clubdata.playertrain3; if (training3 == 0 && clubdata.playerrest3 == 0) {playerid = 3;} }
+		if (clubdata.playertoon4 > 0) {training4 = clubdata.playertrain4; if (training4 == 0 && clubdata.playerrest4 == 0) {playerid = 4;} }
+		if (clubdata.playertoon5 > 0) {training5 = clubdata.playertrain5; if (training5 == 0 && clubdata.playerrest5 == 0) {playerid = 5;} }
 		if (playerid == 1) {
 			playertext = clubdata.playername1;
 		}

@@ -11,6 +11,7 @@ public class StoryTests : Game
 		clubdata.credits = 5000;
 		clubdata.loans = 1000;
 		clubdata.playertoon1 = 1;
+		clubdata.playerrest1 = 1;
 		clubdata.playercost1 = 100;
 		Days(7);
 		Assert.Equal(900, clubdata.loans);

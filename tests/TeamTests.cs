@@ -222,6 +222,47 @@ public class TeamTests : Game
 	}
 
 	[Fact]
+	public void EachDayTrainingRaisesTheTrainedFigureRestRestoresEnergyAndAnIdlePlayerIsWarned()
+	{
+		Roster();
+		(clubdata.playerkick1, clubdata.playerenergy1, clubdata.playerenergy2) = (2, 62, 20);
+		Engine.Find("training").SetActive(true);
+		Click("assigntrainbtn1_1_0");
+		Click("assigntrainbtn2_13_0");
+		Days(7);
+		Assert.Equal((4, 10), (clubdata.playerkick1, clubdata.playerexp1));
+		Assert.Equal(62 - 5 - 7 * 5, clubdata.playerenergy1);
+		Assert.Equal(20 + 7 * 10, clubdata.playerenergy2);
+		(clubdata.playertoon3, clubdata.playername3, clubdata.days) = (20, "张伟", 10);
+		Days(1);
+		Assert.Equal("没有安排球员！", Text("storytitle"));
+		Assert.StartsWith("你没有安排张伟参加训练或休息", Text("storytext"));
+	}
+
+	[Fact]
+	public void TheCoachScreenShowsTheChosenPlayerAndSpendsHisSkillPointsOnAPerk()
+	{
+		Roster();
+		clubdata.story = 3;
+		clubdata.playerskillpts2 = 2;
+		Engine.Find("skillbox").SetActive(true);
+		Click("skillpointbtn0");
+		Assert.Equal("没有可用的技能点数…", infotext.content);
+		Assert.Equal(0, clubdata.playerspecial1);
+		Click("skillplayerselect2");
+		Assert.Equal("李雷", Text("playernick"));
+		Assert.Equal("toons/toon12/head12", Picture("head_skillboxbody"));
+		Click("skillpointbtn3");
+		Assert.Equal((3, 1, 1), (clubdata.playerperk2, clubdata.playerperklvl2, clubdata.goal1));
+		Assert.Equal("射手", Text("perkname"));
+		Assert.False(Shown("skillpointbtn3"));
+		Click("skillpointbtn5");
+		Assert.Equal(2, clubdata.playerperklvl2);
+		Assert.Equal("2/5", Text("perkcount1"));
+		Assert.Equal("0", Text("playersp"));
+	}
+
+	[Fact]
 	public void APlayersProfileShowsTrainingAndFameAndTheCoachScreenHisSkills()
 	{
 		Roster();
