@@ -190,9 +190,11 @@ public class WorldTests : Game
 	public void TheChapter6NewsOpensCup1WhoseSemifinalAndFinalAreWonAgainstTheBracketsOpponentsAndCup2IsOffered()
 	{
 		Club();
-		// The arena upgraded and a squad of three: no document (arena, contracts) hides the match buttons.
+		// The arena upgraded and a squad of three at rest: no document (arena, contracts) or idle warning
+		// hides the match buttons and the news.
 		clubdata.upgrade7 = 1;
 		clubdata.playertoon1 = clubdata.playertoon2 = clubdata.playertoon3 = 1;
+		clubdata.playerrest1 = clubdata.playerrest2 = clubdata.playerrest3 = 1;
 		EnterCupAfterNews(6, "已报名参加地方杯", "地方杯");
 		Assert.Equal(clubdata.clubname, Text("p5name1"));
 		Click("tourclosebtn1");
