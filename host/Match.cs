@@ -186,12 +186,27 @@ public static partial class Scenes
 
 /// <summary>The host's stand-in for Unity's object hierarchy, which the stand-in engine does not
 /// have: the child objects follow this object's place each frame and, when carry is on, are switched
-/// on and off with it (the ball's fire effects switch themselves).</summary>
+/// on and off with it (the ball's fire effects switch themselves). When one is on, the children stand
+/// for one another (a player's figures in his station): it shows one, the first until another is
+/// switched on, which then takes its place.</summary>
 public class children : MonoBehaviour
 {
 	public GameObject[] items;
 	public bool carry = true;
-	void OnEnable() { if (carry) foreach (GameObject item in items) item.SetActive(true); }
+	public bool one;
+	GameObject shown;
+	void OnEnable()
+	{
+		if (one) shown = shown ?? items[0];
+		if (carry) foreach (GameObject item in items) item.SetActive(!one || item == shown);
+	}
 	void OnDisable() { if (carry) foreach (GameObject item in items) item.SetActive(false); }
-	void Update() { foreach (GameObject item in items) item.transform.localPosition = transform.localPosition; }
+	void Update()
+	{
+		foreach (GameObject item in items)
+		{
+			item.transform.localPosition = transform.localPosition;
+			if (one && item.activeSelf && item != shown) { shown.SetActive(false); shown = item; }
+		}
+	}
 }

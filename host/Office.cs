@@ -36,14 +36,14 @@ public static partial class Scenes
 			loan.thiswindow = loans;
 		}
 
-		// The arena window: its buttons are named by arenamain; the seat button, whose icons are set
-		// when it is shown, follows the window on and off.
+		// The arena window: its buttons are named by arenamain and follow the window on and off
+		// (the seat button sets its icons when it is shown); arenamain then hides those that do not apply.
 		GameObject arena = Off("arenawindow");
-		GameObject seats = Off("seatbtn"), upgrade = On("upgradebtn"), buyout = On("buyoutbtn");
+		GameObject seats = Off("seatbtn"), upgrade = Off("upgradebtn"), buyout = Off("buyoutbtn");
 		seats.AddComponent<buyseatsbtn>().off = arena;
 		upgrade.AddComponent<expandarenabtn>().off = arena;
 		buyout.AddComponent<buyarenadealbtn>().thiswindow = arena;
-		arena.AddComponent<children>().items = new[] { seats };
+		arena.AddComponent<children>().items = new[] { seats, upgrade, buyout };
 		arena.AddComponent<arenamain>();
 
 		// Club operations: the board meeting (1) and the analytics (8), and the promotion window's

@@ -1,5 +1,6 @@
 // The host's part of Unity for this game: the club scene's objects for the team: clubhouse talent trees, roster, recruiting, training, player profiles, coach, formation and tactics, transfer list.
 using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 
 public static partial class Scenes
@@ -14,10 +15,11 @@ public static partial class Scenes
 	/// Roster: lineupscript (lineupmain, lineupfaces), its slots player1..5 (playernavbtn) and recruitslot1..5
 	/// (openrecruitbtn), the release button kickplayerbtn; the recruiting board
 	/// (recruitmain) named recruitmaster, whose cards recruit1..5 sign the candidate (recruitbtn).
-	/// Training: the training ground training (newtrainmenu, trainingcamp) with, per player i, the
-	/// figures trainingidle{i}, trainingkick{i}, trainingspeed{i}, trainingstamina{i}, trainingrest{i},
-	/// traininglearn{i}, the menu trainmenu{i} with one assigntrainbtn per training (kick 1, speed 2,
-	/// stamina 3, body 4, rest 13, learning 20), per intensity (1-4) and per energy purchase (5-7),
+	/// Training: the training ground training (newtrainmenu, trainingcamp) with, per player i, his
+	/// station player{i}on holding the figures trainingidle{i}, trainingkick{i}, trainingspeed{i},
+	/// trainingstamina{i}, trainingrest{i}, traininglearn{i}, the menu trainmenu{i} with one
+	/// assigntrainbtn per training (kick 1, speed 2, stamina 3, body 4, rest 13, learning 20), per
+	/// intensity (1-4) and per energy purchase (5-7),
 	/// the player's head clickplayerbtn{i} (headtoon) that opens the profile openprofile (practicemain,
 	/// showfamescore), the close button closetrainingbtn, the energy's restore effects conrestore1..3
 	/// (turnoffdelay) and the button back to the club view goclubbtn.
@@ -95,11 +97,10 @@ public static partial class Scenes
 			GameObject restore = Off("conrestore" + k);
 			restore.AddComponent<turnoffdelay>().item = restore;
 		}
-		ground.AddComponent<newtrainmenu>();
 		ground.AddComponent<trainingcamp>();
 		profile.AddComponent<practicemain>();
 		profile.AddComponent<showfamescore>();
-		var heads = new List<GameObject>();
+		var held = new List<GameObject>();
 		for (int i = 1; i <= 5; i++)
 		{
 			Dress(Off("trainingidle" + i).AddComponent<trainingidle>()).playernr = i;
@@ -109,18 +110,25 @@ public static partial class Scenes
 			Dress(Off("trainingrest" + i).AddComponent<trainingrest>()).playernr = i;
 			Dress(Off("traininglearn" + i).AddComponent<traininglearn>()).playernr = i;
 			GameObject menu = Off("trainmenu" + i);
-			var figures = new Dictionary<int, string> { { 1, "trainingkick" }, { 2, "trainingspeed" }, { 3, "trainingstamina" }, { 4, "trainingidle" }, { 13, "trainingrest" }, { 20, "traininglearn" } };
+			var figures = new Dictionary<int, string> { { 4, "trainingidle" }, { 1, "trainingkick" }, { 2, "trainingspeed" }, { 3, "trainingstamina" }, { 13, "trainingrest" }, { 20, "traininglearn" } };
 			var buttons = new List<GameObject>();
 			foreach (var training in figures) buttons.Add(TrainButton(menu, i, training.Key, 0, Engine.Find(training.Value + i)));
-			for (int intense = 1; intense <= 7; intense++) buttons.Add(TrainButton(menu, i, 0, intense, Engine.Find("trainingidle" + i)));
+			for (int intense = 1; intense <= 7; intense++) buttons.Add(TrainButton(menu, i, 0, intense, menu));
 			menu.AddComponent<children>().items = buttons.ToArray();
+			// His station shows one of his figures, the idle one first.
+			children station = Off("player" + i + "on").AddComponent<children>();
+			station.one = true;
+			station.items = figures.Values.Select(figure => Engine.Find(figure + i)).ToArray();
+			held.Add(station.gameObject);
 			clickplayerbtn open = Off("clickplayerbtn" + i).AddComponent<clickplayerbtn>();
 			open.playerid = i;
 			open.openprofile = profile;
 			Dress(open.gameObject.AddComponent<headtoon>()).playernr = i;
-			heads.Add(open.gameObject);
+			held.Add(open.gameObject);
 		}
-		ground.AddComponent<children>().items = heads.ToArray();
+		// The ground holds the heads and the stations; newtrainmenu then hides the stations of empty slots.
+		ground.AddComponent<children>().items = held.ToArray();
+		ground.AddComponent<newtrainmenu>();
 		On("closetrainingbtn").AddComponent<closetrainingbtn>().closethis = ground;
 		On("goclubbtn").AddComponent<goclubbtn>().closemenu = ground;
 
@@ -161,8 +169,9 @@ public static partial class Scenes
 		Engine.Find("teamoffer").AddComponent<children>().items = new[] { offered.gameObject, accept };
 	}
 
-	/// <summary>One button of a player's training menu: it closes the menu, switches the idle figure
-	/// off and the figure of its training on.</summary>
+	/// <summary>One button of a player's training menu: it closes the menu and switches its figure
+	/// off and on, which the player's station then shows in place of the one it showed. An intensity
+	/// or energy button is given its menu as the figure, so the figure shown stays.</summary>
 	static GameObject TrainButton(GameObject menu, int player, int trainid, int intenseid, GameObject figure)
 	{
 		assigntrainbtn button = Off("assigntrainbtn" + player + "_" + trainid + "_" + intenseid).AddComponent<assigntrainbtn>();
@@ -170,8 +179,7 @@ public static partial class Scenes
 		button.trainid = trainid;
 		button.intenseid = intenseid;
 		button.menu = menu;
-		button.off = Engine.Find("trainingidle" + player);
-		button.on = figure;
+		button.on = button.off = figure;
 		return button.gameObject;
 	}
 

@@ -8,7 +8,8 @@ public static partial class Scenes
 	/// (top players, national roster, national league) each open from one topplayersbtn per region.
 	/// The cup screens pretourgame1..5 hold the bracket (playoffmain), cups 4 and 5 also the groups
 	/// (tourgroup); the team events window (teameventparent) offers friendlies and the cup to enter,
-	/// the challenge window (friendlymaster) one friendly offer.</summary>
+	/// their buttons shown with the panels that hold them, the challenge window (friendlymaster) one
+	/// friendly offer.</summary>
 	static void BuildWorld()
 	{
 		// Top players, national roster and league table of a region.
@@ -49,22 +50,31 @@ public static partial class Scenes
 			On("closetourwin" + i).AddComponent<closetourwin>().closethis = Off("tour" + i + "ending");
 		}
 
-		// Team events: friendlies to arrange and the cup to enter; the challenge offer.
+		// Team events: friendlies to arrange and the cup to enter; the challenge offer. The window
+		// holds its offer slots friendlymenu1..3, each with its arranging button, and the campaign
+		// menu, whose cup sign holds the button that enters the cup; it shows them first, then
+		// clubeventmain hides what is not offered.
 		GameObject events = Off("teameventparent"), challenge = Off("friendlymaster"), pregame = Engine.Find("pregame");
-		Off("campaignmenu").AddComponent<checkcurtour>();
-		events.AddComponent<clubeventmain>();
-		retrytourbtn retry = On("retrytourbtn").AddComponent<retrytourbtn>();
+		GameObject[] panels = { Off("friendlymenu1"), Off("friendlymenu2"), Off("friendlymenu3"), Off("campaignmenu") };
+		events.AddComponent<children>().items = panels;
+		retrytourbtn retry = Off("retrytourbtn").AddComponent<retrytourbtn>();
 		GameObject[] cups = Enumerable.Range(1, 4).Select(i => Engine.Find("pretourgame" + i)).ToArray();
 		(retry.cup1, retry.cup2, retry.cup3, retry.cup4) = (cups[0], cups[1], cups[2], cups[3]);
+		Off("cupsign").AddComponent<children>().items = new[] { retry.gameObject };
+		panels[3].AddComponent<checkcurtour>();
+		events.AddComponent<clubeventmain>();
 		for (int i = 1; i <= 3; i++)
 		{
-			teameventbtn arrange = On("teameventbtn" + i).AddComponent<teameventbtn>();
+			teameventbtn arrange = Off("teameventbtn" + i).AddComponent<teameventbtn>();
 			arrange.arrangeid = i;
 			arrange.friendlymaster = events;
 			arrange.on = pregame;
 			arrange.off = events;
+			panels[i - 1].AddComponent<children>().items = new[] { arrange.gameObject };
 		}
-		challenge.AddComponent<challengemain>();
+		// The challenge window shows its offer in slots of its own.
+		challengemain offer = challenge.AddComponent<challengemain>();
+		(offer.friendlymenu1, offer.friendlymenu2, offer.friendlymenu3) = (Off("friendlymenu1"), Off("friendlymenu2"), Off("friendlymenu3"));
 		instantfriendlybtn accept = On("instantfriendlybtn").AddComponent<instantfriendlybtn>();
 		accept.on = pregame;
 		accept.off = challenge;

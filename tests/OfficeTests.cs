@@ -181,6 +181,7 @@ public class OfficeTests : Game
 		clubdata.upgrade7 = 2;
 		clubdata.arenaseats = 150;
 		clubdata.days = 40;
+		Assert.False(Shown("upgradebtn") || Shown("buyoutbtn"));
 		Open("arenawindow");
 		Assert.Equal("座位总数：150 / 200", Text("seats"));
 		Assert.Equal("史蒂文森镇长", Text("ownername"));
@@ -189,7 +190,7 @@ public class OfficeTests : Game
 		Assert.Equal("添加20个新座位   ($200)", Text("arenabutton2"));
 		Assert.Equal("升级赛场  ($2000)", Text("arenabutton3"));
 		Assert.Equal("rank 2", Text("arenarank"));
-		Assert.True(Shown("buyoutbtn"));
+		Assert.True(Shown("buyoutbtn") && Shown("upgradebtn"));
 		Assert.True(Shown("capacity2"));
 		Assert.False(Shown("capacity1"));
 		Assert.True(Shown("seatbtn"));

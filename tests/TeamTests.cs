@@ -1,3 +1,4 @@
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -192,6 +193,32 @@ public class TeamTests : Game
 		Click("goclubbtn");
 		Assert.False(ground.activeSelf);
 		Assert.Equal(new Vector3(0f, 0f, -100f), Engine.Find("kameran").transform.localPosition);
+	}
+
+	[Fact]
+	public void TheGroundShowsEachPlayerInHisStationAndATrainingTakesThePlaceOfHisFigure()
+	{
+		Roster();
+		(clubdata.playerenergy1, clubdata.playerenergy2) = (50, 50);
+		Open("training");
+		Assert.Equal(new[] { true, true, false, false, false }, Enumerable.Range(1, 5).Select(i => Shown("trainingidle" + i)));
+		Open("trainmenu1");
+		Click("assigntrainbtn1_1_0");
+		Open("trainmenu1");
+		Click("assigntrainbtn1_13_0");
+		Assert.True(Shown("trainingrest1"));
+		Assert.False(Shown("trainingkick1") || Shown("trainingidle1"));
+		Open("trainmenu2");
+		Click("assigntrainbtn2_2_0");
+		Open("trainmenu2");
+		Click("assigntrainbtn2_0_2");
+		Assert.Equal(6, clubdata.playertrain2);
+		Assert.True(Shown("trainingspeed2"));
+		Assert.False(Shown("trainingidle2"));
+		Click("closetrainingbtn");
+		Assert.False(Shown("trainingspeed2"));
+		Open("training");
+		Assert.True(Shown("trainingspeed2") && Shown("trainingrest1"));
 	}
 
 	[Fact]

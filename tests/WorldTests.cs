@@ -98,11 +98,12 @@ public class WorldTests : Game
 		GameObject events = Engine.Find("teameventparent");
 		events.SetActive(true);
 		Assert.True(Engine.Find("notourtext").activeSelf);
+		Assert.False(Shown("retrytourbtn"));
 		events.SetActive(false);
 		clubdata.cupunlock1 = 6;
 		events.SetActive(true);
 		Assert.Equal("国际杯", Text("cupname"));
-		Assert.True(Engine.Find("trophyico4").activeSelf);
+		Assert.True(Engine.Find("trophyico4").activeSelf && Shown("retrytourbtn"));
 		Engine.Find("retrytourbtn").SendMessage("OnClick");
 		Assert.False(events.activeSelf);
 		Assert.Equal((4, 4, 0), (clubdata.compstatus, clubdata.ligatyp, clubdata.ligaomgang));
@@ -168,13 +169,14 @@ public class WorldTests : Game
 		Assert.True(Engine.Find("friendlymenu2").activeSelf);
 		Assert.False(Engine.Find("friendlymenu3").activeSelf);
 		Assert.False(Engine.Find("nofriendlytext").activeSelf);
+		Assert.Equal(new[] { true, true, false }, Enumerable.Range(1, 3).Select(i => Shown("teameventbtn" + i)));
 		Engine.Find("teameventbtn2").SendMessage("OnClick");
 		Assert.Equal((2, 3), (clubdata.curopponent, clubmaster.tempvalue3));
 		Assert.True(Engine.Find("pregame").activeSelf);
 		Assert.False(events.activeSelf);
 		events.SetActive(true);
 		Assert.True(Engine.Find("nofriendlytext").activeSelf);
-		Assert.False(Engine.Find("friendlymenu1").activeSelf);
+		Assert.False(Engine.Find("friendlymenu1").activeSelf || Shown("teameventbtn1"));
 	}
 
 	[Fact]
@@ -184,7 +186,9 @@ public class WorldTests : Game
 		clubmaster.clubeventpop = 94;
 		Engine.Find("friendlymaster").SetActive(true);
 		Assert.Equal(World().team2name, Text("friendlyname1"));
-		Assert.Equal(new[] { true, false, false }, Enumerable.Range(1, 3).Select(i => Engine.Find("friendlymenu" + i).activeSelf));
+		challengemain offer = Engine.Find("friendlymaster").GetComponent<challengemain>();
+		Assert.Equal(new[] { true, false, false }, new[] { offer.friendlymenu1, offer.friendlymenu2, offer.friendlymenu3 }.Select(slot => slot.activeSelf));
+		Assert.False(Shown("teameventbtn1"));
 		Engine.Find("instantfriendlybtn").SendMessage("OnClick");
 		Assert.Equal((3, 1), (clubdata.curopponent, clubmaster.tempvalue3));
 	}
