@@ -1344,6 +1344,7 @@ public class acceptsellbtn : MonoBehaviour
 	/// </summary>
 	private void getmyplayervalues ()
 	{
+		nationalvalue = 0;
 
 		if (sellplayer == 1) {
 			specialskill = clubdata.playerspecial1;
@@ -1364,7 +1365,7 @@ public class acceptsellbtn : MonoBehaviour
 			
 
 			// Each national point adds 300000 to the price, so 2 gives 600000. nationalvalue is
-			// written here only when the count is positive.
+			// cleared to 0 above and set here only when the count is positive.
 			if (clubdata.playernational1 > 0) { //own country
 				nationalvalue = clubdata.playernational1 * 300000;
 			}

@@ -709,6 +709,7 @@ public class nationalroster : MonoBehaviour {
 		/// that askplayervalue prices. Values outside 1 to 5 leave the fields unchanged.
 		/// </summary>
 		void getmyplayervalues () {
+			nationalvalue = 0;
 			if(sellplayer == 1) {
 				specialskill = clubdata.playerspecial1;
 				starsalary = clubdata.playercost1;
@@ -722,7 +723,7 @@ public class nationalroster : MonoBehaviour {
 				staravgskill = toon1skill;
 				jerseysold = clubdata.playerjersey1;
 				// Each national count is worth 300000. A count of 0 or less leaves nationalvalue
-				// as it was.
+				// at the 0 set above.
 				if(clubdata.playernational1 > 0) {nationalvalue = clubdata.playernational1 * 300000;}
 			}
 			

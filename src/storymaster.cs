@@ -1438,6 +1438,7 @@ public class storymaster : MonoBehaviour {
 	/// sellplayer. askplayervalue must run next.
 	/// </summary>
 	void getmyplayervalues () {
+		nationalvalue = 0;
 		if (sellplayer == 1) {
 		specialskill = clubdata.playerspecial1;
 		starsalary = clubdata.playercost1;
