@@ -259,7 +259,7 @@ public class activitymain : MonoBehaviour {
 			clubdata.goal4++;
 		}
 		//SECTION 13 ANY PLAYER HAS SPEED 10+
-		if (clubdata.story == 13 && clubdata.goal1 == 0 && clubdata.clubdevelop > 2){
+		if (clubdata.story == 13 && clubdata.goal1 == 0 && clubdata.clubdevelop > 3){
 			clubdata.goal1++;
 		}
 		if (clubdata.story == 13 && clubdata.goal4 == 0 && clubdata.playerspeed1 > 9){
