@@ -943,19 +943,19 @@ public class aftergame : MonoBehaviour {
 		fixgoals();
 		if (ligaomgang == 0) {
 			club3win();
-			club8win();
+			club8lose();
 		}
 		if (ligaomgang == 1) {
 			club8win();
 			club2lose();
 		}
 		if (ligaomgang == 2) {
-			club1win();
+			club1lose();
 			club8win();
 		}
 		if (ligaomgang == 3) {
 			club4win();
-			club8win();
+			club8lose();
 		}
 		if (ligaomgang == 4) {
 			club1win();
@@ -1001,7 +1001,7 @@ public class aftergame : MonoBehaviour {
 			club2lose();
 		}
 		if (ligaomgang == 5) {
-			club8win();
+			club8lose();
 			club5win();
 		}
 		if (ligaomgang == 6) {
