@@ -95,6 +95,7 @@ string fperday;
 	textrad12.text = "" + clubdata.famescore;
 	
 	//promot bonus
+	promoterstaff = 0;
 	if (clubdata.staff6 > 0){
 	promoterstaff = clubdata.staff6 * 10;
 	}
