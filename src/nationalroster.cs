@@ -156,8 +156,8 @@ public class nationalroster : MonoBehaviour {
 		int enemyvalue4;
 		
 		/// <summary>
-		/// placeK holds the index (1 to 5) of the own club player holding pool rank 10-K, or 0 when
-		/// a star holds that rank.
+		/// placeK holds the index (1 to 5) of the K-th best own club player in the pool's top five,
+		/// or 0 when fewer own players are there.
 		/// </summary>
 		int place1;
 		int place2;
@@ -970,6 +970,15 @@ public class nationalroster : MonoBehaviour {
 			if(otherplayer4rank == 5) {place5 = 4;}
 			if(otherplayer5rank == 5) {place5 = 5;}
 
+			// Own players found in the top five are moved to the first places, so they take the
+			// slots of the weakest stars.
+			for (int i = 0; i < 4; i++) {
+				if(place1 == 0) {place1 = place2; place2 = 0;}
+				if(place2 == 0) {place2 = place3; place3 = 0;}
+				if(place3 == 0) {place3 = place4; place4 = 0;}
+				if(place4 == 0) {place4 = place5; place5 = 0;}
+			}
+
 			// Writes the chosen own players into the star slots. The points written become the new
 			// ranking input for the second fixaplayerrank call.
 			getcorrectlist();
@@ -988,8 +997,8 @@ public class nationalroster : MonoBehaviour {
 		}
 
 		/// <summary>
-		/// Pairs place K with replaceplayer K: the own player at pool rank 10-K goes into the K-th
-		/// lowest star slot.
+		/// Pairs place K with replaceplayer K: the K-th best own player in the top five goes into the
+		/// K-th lowest star slot.
 		/// </summary>
 		void getlist1 () {
 			curplace = place1;

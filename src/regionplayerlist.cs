@@ -2598,6 +2598,7 @@ public class regionplayerlist : MonoBehaviour
 	/// </summary>
 	private void getmyplayervalues()
 	{
+		nationalvalue = 0;
 		if (sellplayer == 1)
 		{
 			specialskill = clubdata.playerspecial1;
@@ -3090,6 +3091,31 @@ public class regionplayerlist : MonoBehaviour
 		if (otherplayer5rank == 5)
 		{
 			place5 = 5;
+		}
+		// Own players found in the top five are moved to the first places, so they take the
+		// slots of the weakest stars.
+		for (int i = 0; i < 4; i++)
+		{
+			if (place1 == 0)
+			{
+				place1 = place2;
+				place2 = 0;
+			}
+			if (place2 == 0)
+			{
+				place2 = place3;
+				place3 = 0;
+			}
+			if (place3 == 0)
+			{
+				place3 = place4;
+				place4 = 0;
+			}
+			if (place4 == 0)
+			{
+				place4 = place5;
+				place5 = 0;
+			}
 		}
 		getcorrectlist();
 	}

@@ -1796,6 +1796,14 @@ public class storymaster : MonoBehaviour {
 		if (otherplayer3rank == 5) { place5 = 3; }
 		if (otherplayer4rank == 5) { place5 = 4; }
 		if (otherplayer5rank == 5) { place5 = 5; }
+		// Own players found in the top five are moved to the first places, so they take the
+		// slots of the weakest stars.
+		for (int i = 0; i < 4; i++) {
+			if (place1 == 0) { place1 = place2; place2 = 0; }
+			if (place2 == 0) { place2 = place3; place3 = 0; }
+			if (place3 == 0) { place3 = place4; place4 = 0; }
+			if (place4 == 0) { place4 = place5; place5 = 0; }
+		}
 		// Each list step pairs placeN with replaceplayerN. So the best own player overwrites the
 		// weakest star slot, the second best overwrites the second weakest, and so on.
 		getcorrectlist();
