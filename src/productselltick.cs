@@ -240,10 +240,11 @@ public class productselltick : MonoBehaviour
 
 	/// <summary>
 	/// Rank 4 means above all four others; the star needs a positive value, so with no such player
-	/// starplayer keeps its old value.
+	/// starplayer is 0.
 	/// </summary>
 	void whostarplayer()
 	{
+		starplayer = 0;
 		if (player1rank == 4 && player1points > 0)
 		{starplayer = 1;}
 

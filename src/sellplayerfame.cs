@@ -83,11 +83,13 @@ famescore = 0;
 
 /// <summary>
 /// Rank 4 is the highest of five, and ranks come from salaries in rankplayers. A member earning 0
-/// is never chosen. starplayer and secondplayer are not reset here, so an earlier value stays when
-/// no slot qualifies.
+/// is never chosen. starplayer and secondplayer are reset here, so they stay 0 when no slot
+/// qualifies.
 /// </summary>
 private void whostarplayer() {
 
+this.starplayer = 0;
+this.secondplayer = 0;
 if (this.player1rank == 4 && this.player1points > 0) {       
 this.starplayer = 1;
 }

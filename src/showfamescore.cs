@@ -78,7 +78,7 @@ famescore += 3;
 famescore += toonpower;
 famescore += specialskill;
 
-// starplayer and secondplayer are never reset, so a stale id from an earlier enable can still earn
+// starplayer and secondplayer are reset in whostarplayer, so only ranks from this enable can earn
 // the bonus here.
 if(starplayer == playerid)	
 {
@@ -102,6 +102,8 @@ fametext.text = ""+ famescore +"";
 /// </summary>
 void whostarplayer()
 {
+starplayer = 0;
+secondplayer = 0;
 if (player1rank == 4 && player1points > 0)  
 {
 starplayer = 1;
