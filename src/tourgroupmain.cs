@@ -2667,8 +2667,8 @@ public class tourgroupmain : MonoBehaviour {
 	
 	
 	/// <summary>
-	/// Ranks four teams by points, and on equal points the team with more goals gets +1. For
-	/// example, 6-6 points with goals 8 and 5 become 7 and 6.
+	/// Ranks four teams by points scaled by 10, and on equal points the team with more goals gets
+	/// +1 per comparison. For example, 6-6 points with goals 8 and 5 become 62 and 60.
 	/// </summary>
 	private void fixgroupranks()
 	{
@@ -2677,12 +2677,17 @@ public class tourgroupmain : MonoBehaviour {
 		lag3pts = lag3points;
 		lag4pts = lag4points;
 		
+		lag1points = lag1pts * 10;
+		lag2points = lag2pts * 10;
+		lag3points = lag3pts * 10;
+		lag4points = lag4pts * 10;
+		
 		lag1rank = 0;
 		lag2rank = 0;
 		lag3rank = 0;
 		lag4rank = 0;
 		
-		if (lag1points == lag2points)
+		if (lag1pts == lag2pts)
 		{
 			if (lag1goals > lag2goals)
 			{
@@ -2694,7 +2699,7 @@ public class tourgroupmain : MonoBehaviour {
 			}
 		}
 		
-		if (lag1points == lag3points)
+		if (lag1pts == lag3pts)
 		{
 			if (lag1goals > lag3goals)
 			{
@@ -2706,7 +2711,7 @@ public class tourgroupmain : MonoBehaviour {
 			}
 		}
 		
-		if (lag1points == lag4points)
+		if (lag1pts == lag4pts)
 		{
 			if (lag1goals > lag4goals)
 			{
@@ -2720,7 +2725,7 @@ public class tourgroupmain : MonoBehaviour {
 		
 		
 		
-		if (lag2points == lag1points)
+		if (lag2pts == lag1pts)
 		{
 			if (lag2goals > lag1goals)
 			{
@@ -2732,7 +2737,7 @@ public class tourgroupmain : MonoBehaviour {
 			}
 		}
 		
-		if (lag2points == lag3points)
+		if (lag2pts == lag3pts)
 		{
 			if (lag2goals > lag3goals)
 			{
@@ -2744,7 +2749,7 @@ public class tourgroupmain : MonoBehaviour {
 			}
 		}
 		
-		if (lag2points == lag4points)
+		if (lag2pts == lag4pts)
 		{
 			if (lag2goals > lag4goals)
 			{
@@ -2758,7 +2763,7 @@ public class tourgroupmain : MonoBehaviour {
 		
 		
 		
-		if (lag3points == lag2points)
+		if (lag3pts == lag2pts)
 		{
 			if (lag3goals > lag2goals)
 			{
@@ -2770,7 +2775,7 @@ public class tourgroupmain : MonoBehaviour {
 			}
 		}
 		
-		if (lag3points == lag1points)
+		if (lag3pts == lag1pts)
 		{
 			if (lag3goals > lag1goals)
 			{
@@ -2782,7 +2787,7 @@ public class tourgroupmain : MonoBehaviour {
 			}
 		}
 		
-		if (lag3points == lag4points)
+		if (lag3pts == lag4pts)
 		{
 			if (lag3goals > lag4goals)
 			{
@@ -2796,7 +2801,7 @@ public class tourgroupmain : MonoBehaviour {
 		
 		
 		
-		if (lag4points == lag2points)
+		if (lag4pts == lag2pts)
 		{
 			if (lag4goals > lag2goals)
 			{
@@ -2809,7 +2814,7 @@ public class tourgroupmain : MonoBehaviour {
 			}
 		}
 		
-		if (lag4points == lag1points)
+		if (lag4pts == lag1pts)
 		{
 			if (lag4goals > lag1goals)
 			{
@@ -2822,7 +2827,7 @@ public class tourgroupmain : MonoBehaviour {
 			}
 		}
 		
-		if (lag4points == lag3points)
+		if (lag4pts == lag3pts)
 		{
 			if (lag4goals > lag3goals)
 			{
