@@ -28,8 +28,8 @@ public class trainingspeed : MonoBehaviour
 	public UITexture myhead;
 	public UITexture myeyes;
 	
-	int intensitylevel;
-	float intensespeed;
+	int intensitylevel = 1;
+	float intensespeed = 1f;
 	int trainingid;
 
 	void OnEnable ()
