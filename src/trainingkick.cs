@@ -23,7 +23,7 @@ public class trainingkick : MonoBehaviour {
 	public UITexture myeyes;
 
 	int intensitylevel;
-	float intensespeed;
+	float intensespeed = 1f;
 
 	int trainingid;
 

@@ -26,7 +26,7 @@ public class trainingstamina : MonoBehaviour {
 	public UITexture myeyes;
 
 	private int intensitylevel;
-	private float intensespeed;
+	private float intensespeed = 1f;
 	private int trainingid;
 
 	/// <summary>
@@ -167,8 +167,8 @@ public class trainingstamina : MonoBehaviour {
 		}
 
 
-		// An id not listed, such as 0, 13, 14 or 19, sets no level, so intensespeed stays 0 on the
-		// first call and every division by it gives infinity, stalling the loops.
+		// An id not listed, such as 0, 13, 14 or 19, sets no level, so intensespeed keeps its
+		// previous value, which starts at the level 1 factor of 1.
 		if (intensitylevel == 1) {
 			intensespeed = 1f;
 		}
