@@ -177,6 +177,14 @@ public class treeunlockbtn : MonoBehaviour {
 			if(talentvalue == 0){talentprice = 5;}
 			if(talentvalue == 0){creditsprice = 50000;}
 		}
+		
+		if(talentid == 8)
+		{
+			talentvalue = clubdata.relaxcenter2;
+			talentprice = 1 * (talentvalue);
+			if(talentvalue == 0){talentprice = 1;}
+			creditsprice = 0;
+		}
 	}
 	
 	void talentloader2 ()
@@ -431,8 +439,7 @@ public class treeunlockbtn : MonoBehaviour {
 				if(clubdata.story == 16 && clubdata.goal3 == 0){clubdata.goal3++; clubmaster.messagetrigger = 3;}
 			}
 			if(talentid == 7) {clubdata.factory++;}
-			// Tree 1 has no price branch for talent 8, so it is charged whatever price was last
-			// loaded.
+			// Tree 1 talent 8 raises the same stat as tree 2 talent 6 and is priced the same way.
 			if(talentid == 8) {clubdata.relaxcenter2++;}
 		}
 
