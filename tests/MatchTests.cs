@@ -339,4 +339,22 @@ public class MatchTests : Game
 		Assert.Equal(1, clubdata.ligaomgang);
 		Assert.Equal(3, clubdata.ligateam3pts + clubdata.ligateam4pts);
 	}
+
+	[Fact]
+	public void EachLeagueRoundGivesThreePointsForEachOfItsFiveGames()
+	{
+		ClubSquads();
+		string[] table = { "leftbracket1", "leftbracket2", "leftbracket3", "leftbracket4", "leftbracket5", "leftbracket6", "leftbracket7", "leftscore1", "leftscore2", "leftscore3" };
+		for (int round = 0; round < 9; round++)
+			for (int seed = 0; seed < 8; seed++)
+			{
+				foreach (string club in table) typeof(clubdata).GetField(club).SetValue(null, 0);
+				(clubdata.compstatus, clubdata.ligatyp, clubdata.ligaomgang, UnityEngine.Random.seed) = (1, 8, round, seed);
+				clubmaster.tempvalue7 = 1;
+				scoremaster.teamscore1 = 2;
+				Engine.Find("gamesummary").SetActive(true);
+				Assert.Equal(15, table.Sum(club => (int)typeof(clubdata).GetField(club).GetValue(null)));
+				Engine.Find("gamesummary").SetActive(false);
+			}
+	}
 }

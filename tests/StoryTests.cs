@@ -42,6 +42,20 @@ public class StoryTests : Game
 	}
 
 	[Fact]
+	public void TheClubhouseGoalIsMetOnlyAtTheLevelItAsksFor()
+	{
+		Club();
+		clubdata.story = 13;
+		clubdata.clubdevelop = 3;
+		Engine.Find("activity").SetActive(true);
+		Assert.Equal(0, clubdata.goal1);
+		Engine.Find("activity").SetActive(false);
+		clubdata.clubdevelop = 4;
+		Engine.Find("activity").SetActive(true);
+		Assert.Equal(1, clubdata.goal1);
+	}
+
+	[Fact]
 	public void ANewGamesFirstQuestIsDoneInTheClubhouseTheRosterAndTheNextDay()
 	{
 		Club();

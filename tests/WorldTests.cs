@@ -114,6 +114,20 @@ public class WorldTests : Game
 	}
 
 	[Fact]
+	public void TeamsLevelOnPointsAreOrderedByTheirGoalsInTheGroupTable()
+	{
+		Club();
+		clubdata.compstatus = 4;
+		clubdata.ligatyp = 4;
+		clubdata.ligaomgang = 2;
+		(clubdata.ligateam1pts, clubdata.ligateam2pts, clubdata.ligateam3pts, clubdata.ligateam4pts) = (3, 3, 3, 3);
+		(clubdata.ligateam1goals, clubdata.ligateam2goals, clubdata.ligateam3goals, clubdata.ligateam4goals) = (1, 2, 0, 3);
+		Engine.Find("pretourgame4").SetActive(true);
+		Assert.Equal(new[] { "3", "2", "1", "0" }, Enumerable.Range(1, 4).Select(i => Text("group1goals" + i)));
+		Assert.Equal(clubdata.clubname, Text("group1name3"));
+	}
+
+	[Fact]
 	public void ClosingTheCupScreenAfterTheGroupsGivesTheNewsAndTheBracketShowsTheClub()
 	{
 		Club();
