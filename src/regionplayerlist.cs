@@ -2559,33 +2559,27 @@ public class regionplayerlist : MonoBehaviour
 	{
 		if (enemystarvalue >= 100000000)
 		{
-			double num = (double)((enemystarvalue >= 10050000) ? (enemystarvalue - 500000) : enemystarvalue) / 1000000.0;
-			return num.ToString("#M");
+			return (((enemystarvalue >= 10050000) ? (enemystarvalue - 500000) : enemystarvalue) / 1000000.0).ToString("#M");
 		}
 		if (enemystarvalue >= 10000000)
 		{
-			double num2 = (double)((enemystarvalue >= 10500000) ? (enemystarvalue - 50000) : enemystarvalue) / 1000000.0;
-			return num2.ToString("0.#M");
+			return (((enemystarvalue >= 10500000) ? (enemystarvalue - 50000) : enemystarvalue) / 1000000.0).ToString("0.#M");
 		}
 		if (enemystarvalue >= 1000000)
 		{
-			double num3 = (double)((enemystarvalue >= 1005000) ? (enemystarvalue - 5000) : enemystarvalue) / 1000000.0;
-			return num3.ToString("0.##M");
+			return (((enemystarvalue >= 1005000) ? (enemystarvalue - 5000) : enemystarvalue) / 1000000.0).ToString("0.##M");
 		}
 		if (enemystarvalue >= 100000)
 		{
-			double num4 = (double)((enemystarvalue >= 100500) ? (enemystarvalue - 500) : enemystarvalue) / 1000.0;
-			return num4.ToString("0.k");
+			return (((enemystarvalue >= 100500) ? (enemystarvalue - 500) : enemystarvalue) / 1000.0).ToString("0.k");
 		}
 		if (enemystarvalue >= 10000)
 		{
-			double num5 = (double)((enemystarvalue >= 10550) ? (enemystarvalue - 50) : enemystarvalue) / 1000.0;
-			return num5.ToString("0.#k");
+			return (((enemystarvalue >= 10550) ? (enemystarvalue - 50) : enemystarvalue) / 1000.0).ToString("0.#k");
 		}
 		if (enemystarvalue >= 1000)
 		{
-			double num6 = (double)((enemystarvalue >= 1005) ? (enemystarvalue - 5) : enemystarvalue) / 1000.0;
-			return num6.ToString("0.##k");
+			return (((enemystarvalue >= 1005) ? (enemystarvalue - 5) : enemystarvalue) / 1000.0).ToString("0.##k");
 		}
 		// Values below 1000 are shown whole with a group separator, for example 950 as "950". A
 		// negative value falls through to here as well.
