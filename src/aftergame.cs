@@ -803,7 +803,7 @@ public class aftergame : MonoBehaviour {
 	club6goals = clubdata.ligateam2goals;
 	club7goals = clubdata.ligateam3goals;
 	club8goals = clubdata.ligateam4goals;
-	club9goals = clubdata.ligateam1goals;
+	club9goals = clubdata.leftscore4;
 	club10goals = clubdata.rightbracket;
 	club1pts = clubdata.leftbracket1;
 	club2pts = clubdata.leftbracket2;
@@ -1181,7 +1181,7 @@ public class aftergame : MonoBehaviour {
 	clubdata.ligateam2goals = club6goals;
 	clubdata.ligateam3goals = club7goals;
 	clubdata.ligateam4goals = club8goals;
-	clubdata.ligateam1goals = club9goals;
+	clubdata.leftscore4 = club9goals;
 	clubdata.rightbracket = club10goals;
 	clubdata.leftbracket1 = club1pts;
 	clubdata.leftbracket2 = club2pts;

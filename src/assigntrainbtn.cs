@@ -220,6 +220,8 @@ public class assigntrainbtn : MonoBehaviour
 				// Stats cap at 20, and training starts only while the stat is below 20.
 				if(howmuch < 20)
 				{
+					clubmaster.currentmsg = 5;
+					clubmaster.messagetrigger = 1;
 					if(trainid == 1)
 					{
 						infotext.content = "脚法训练已开始…";
@@ -250,8 +252,6 @@ public class assigntrainbtn : MonoBehaviour
 							clubmaster.messagetrigger = 3;
 						}
 					}
-					clubmaster.currentmsg = 5;
-					clubmaster.messagetrigger = 1;
 					
 					if(playerid == 1)
 					{

@@ -367,8 +367,8 @@ public class balltrigger : MonoBehaviour {
 	}
 	/// <summary>
 	/// Adds 0.2 per perk level (0 adds nothing, 15 adds 3.0) to speeddelay and caps the result at
-	/// 4.0. speed() is not called on this path, so the bonus lands on whatever speeddelay the
-	/// previous touch left. Example: 2.4 left over plus level 10 (2.0) gives 4.4, clamped to 4.0.
+	/// 4.0. speed() runs first, so the bonus lands on the carrier's own speeddelay. Example: 2.4
+	/// from speed level 8 plus level 10 (2.0) gives 4.4, clamped to 4.0.
 	/// Levels above 15 reuse the previous goalkeeperpower.
 	/// </summary>
 	void goalkeeperperk () {
@@ -635,12 +635,9 @@ public class balltrigger : MonoBehaviour {
 				kickpower = 60;
 			}
 			if(!mymanagerspeed){
-				// A carrier with a perk on gets only the perk bonus. speed() is not called for it,
-				// so its base speed is whatever the last touch left.
-				if(!playerai1.goalkeeperon && !playerai1.goalscoreron){
-					speedlevel = scoremaster.player1speed;
-					speed();
-				}
+				// A carrier with a perk on gets the perk bonus on top of his own speed.
+				speedlevel = scoremaster.player1speed;
+				speed();
 				if(playerai1.goalkeeperon){
 					goalkeeperlevel = clubdata.playerperklvl1;
 					goalkeeperperk();
@@ -673,10 +670,8 @@ public class balltrigger : MonoBehaviour {
 				kickpower = 60;
 			}
 			if(!mymanagerspeed){
-				if(!playerai2.goalkeeperon && !playerai2.goalscoreron){
-					speedlevel = scoremaster.player2speed;
-					speed();
-				}
+				speedlevel = scoremaster.player2speed;
+				speed();
 				if(playerai2.goalkeeperon){
 					goalkeeperlevel = clubdata.playerperklvl2;
 					goalkeeperperk();
@@ -704,10 +699,8 @@ public class balltrigger : MonoBehaviour {
 				kickpower = 60;
 			}
 			if(!mymanagerspeed){
-				if(!playerai3.goalkeeperon && !playerai3.goalscoreron){
-					speedlevel = scoremaster.player3speed;
-					speed();
-				}
+				speedlevel = scoremaster.player3speed;
+				speed();
 				if(playerai3.goalkeeperon){
 					goalkeeperlevel = clubdata.playerperklvl3;
 					goalkeeperperk();
@@ -735,10 +728,8 @@ public class balltrigger : MonoBehaviour {
 				kickpower = 60;
 			}
 			if(!mymanagerspeed){
-				if(!playerai4.goalkeeperon && !playerai4.goalscoreron){
-					speedlevel = scoremaster.player4speed;
-					speed();
-				}
+				speedlevel = scoremaster.player4speed;
+				speed();
 				if(playerai4.goalkeeperon){
 					goalkeeperlevel = clubdata.playerperklvl4;
 					goalkeeperperk();
@@ -766,10 +757,8 @@ public class balltrigger : MonoBehaviour {
 				kickpower = 60;
 			}
 			if(!mymanagerspeed){
-				if(!playerai5.goalkeeperon && !playerai5.goalscoreron){
-					speedlevel = scoremaster.player5speed;
-					speed();
-				}
+				speedlevel = scoremaster.player5speed;
+				speed();
 				if(playerai5.goalkeeperon){
 					goalkeeperlevel = clubdata.playerperklvl5;
 					goalkeeperperk();

@@ -288,7 +288,7 @@ public class nationalleague : MonoBehaviour {
 			club6goals = clubdata.ligateam2goals;
 			club7goals = clubdata.ligateam3goals;
 			club8goals = clubdata.ligateam4goals;
-			club9goals = clubdata.ligateam1goals;
+			club9goals = clubdata.leftscore4;
 			club10goals = clubdata.rightbracket;
 
 			club1pts = clubdata.leftbracket1;

@@ -357,4 +357,16 @@ public class MatchTests : Game
 				Engine.Find("gamesummary").SetActive(false);
 			}
 	}
+
+	[Fact]
+	public void TheLeagueKeepsTheGoalsOfItsFifthAndNinthClubsApart()
+	{
+		ClubSquads();
+		(clubdata.compstatus, clubdata.ligatyp, clubdata.ligaomgang) = (1, 8, 3);
+		clubmaster.tempvalue7 = 1;
+		(scoremaster.teamscore1, scoremaster.teamscore2) = (8, 7);
+		Engine.Find("gamesummary").SetActive(true);
+		Assert.Equal(7, clubdata.ligateam1goals);
+		Assert.InRange(clubdata.leftscore4, 0, 5);
+	}
 }

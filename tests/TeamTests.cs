@@ -174,8 +174,10 @@ public class TeamTests : Game
 		ground.SetActive(true);
 		Click("assigntrainbtn2_2_0");
 		Click("assigntrainbtn3_3_0");
+		clubdata.story = 11;
 		Click("assigntrainbtn4_20_0");
 		Assert.Equal("学习已开始…", infotext.content);
+		Assert.True(clubdata.goal2 == 1 && Shown("taskmsg"));
 		Click("assigntrainbtn5_13_0");
 		Assert.Equal("球员正在休息…", infotext.content);
 		Assert.Equal((2, 3, 20, 1), (clubdata.playertrain2, clubdata.playertrain3, clubdata.playertrain4, clubdata.playerrest5));

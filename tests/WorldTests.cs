@@ -79,8 +79,10 @@ public class WorldTests : Game
 		clubdata.cupunlock1 = 8;
 		clubdata.compstatus = 8;
 		clubdata.ligatyp = 8;
+		(clubdata.leftscore2, clubdata.leftscore4, clubdata.ligateam1goals) = (30, 9, 4);
 		Engine.Find("nationalleaguebtn1").SendMessage("OnClick");
 		Assert.True(Engine.Find("leagueicon1").activeSelf);
+		Assert.Equal(("30", "9"), (Text("clubpoints1"), Text("clubgoals1")));
 		Assert.Contains(clubdata.clubname, Enumerable.Range(1, 10).Select(i => Text("clubname" + i)));
 		Assert.True(Engine.Find("leaguegamebtn").activeSelf);
 		Assert.True(Engine.Find("gotogamebtn").activeSelf);
